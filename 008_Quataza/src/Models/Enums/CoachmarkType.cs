@@ -1,0 +1,13 @@
+namespace Quataza.Models.Enums
+{
+    /// <summary>
+    /// Coachmark kinds, one for each main tab area.
+    /// </summary>
+    public enum CoachmarkType
+    {
+        Scan,
+        Favorite,
+        Assistance,
+        MyQuataza
+    }
+}
