@@ -115,7 +115,7 @@ namespace Com.Vuforia {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.vuforia']/class[@name='EyewearUserCalibrator']/method[@name='isStereoStretched' and count(parameter)=0]"
-		public virtual bool IsStereoStretched {
+		public virtual unsafe bool IsStereoStretched {
 			[global::Android.Runtime.Register ("isStereoStretched", "()Z", "GetIsStereoStretchedHandler")]
 			get {
 				// The id is the Java method name followed by its JNI signature. Here "()Z" takes
@@ -134,7 +134,7 @@ namespace Com.Vuforia {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.vuforia']/class[@name='EyewearUserCalibrator']/method[@name='getMaxScaleHint' and count(parameter)=0]"
-		public virtual float MaxScaleHint {
+		public virtual unsafe float MaxScaleHint {
 			[global::Android.Runtime.Register ("getMaxScaleHint", "()F", "GetGetMaxScaleHintHandler")]
 			get {
 				// "()F" returns a float, which is read as a Single.
@@ -148,7 +148,7 @@ namespace Com.Vuforia {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.vuforia']/class[@name='EyewearUserCalibrator']/method[@name='getMinScaleHint' and count(parameter)=0]"
-		public virtual float MinScaleHint {
+		public virtual unsafe float MinScaleHint {
 			[global::Android.Runtime.Register ("getMinScaleHint", "()F", "GetGetMinScaleHintHandler")]
 			get {
 				const string __id = "getMinScaleHint.()F";
@@ -178,7 +178,7 @@ namespace Com.Vuforia {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.vuforia']/class[@name='EyewearUserCalibrator']/method[@name='delete' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("delete", "()V", "GetDeleteHandler")]
-		protected virtual void Delete ()
+		protected virtual unsafe void Delete ()
 		{
 			// Delete is protected, yet Java code can still reach a managed override of it through
 			// the registered handler.

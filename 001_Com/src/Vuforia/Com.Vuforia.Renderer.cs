@@ -12,7 +12,7 @@ namespace Com.Vuforia {
 		/// Each read makes a fresh JNI call with no managed cache. The result is whatever wrapper
 		/// GetObject maps the returned Java reference to.
 		/// </summary>
-		public static global::Com.Vuforia.Renderer Instance {
+		public static unsafe global::Com.Vuforia.Renderer Instance {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.vuforia']/class[@name='Renderer']/method[@name='getInstance' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getInstance", "()Lcom/vuforia/Renderer;", "")]
 			get {

@@ -46,7 +46,7 @@ namespace Com.Vuforia
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        protected override Type ThresholdType => _members.ManagedPeerType;
+        protected override global::System.Type ThresholdType => _members.ManagedPeerType;
 
         /// <summary>
         /// The runtime calls this when it wraps a Java object that already exists. GetObject needs

@@ -45,7 +45,7 @@ namespace Com.Vuforia
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        protected override Type ThresholdType => _members.ManagedPeerType;
+        protected override global::System.Type ThresholdType => _members.ManagedPeerType;
 
         /// <summary>
         /// Used by the runtime to wrap an existing Java list. GetObject depends on it.

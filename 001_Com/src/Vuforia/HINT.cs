@@ -49,7 +49,7 @@ namespace Com.Vuforia
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        protected override Type ThresholdType => _members.ManagedPeerType;
+        protected override global::System.Type ThresholdType => _members.ManagedPeerType;
 
         internal HINT(IntPtr javaReference, JniHandleOwnership transfer)
             : base(javaReference, transfer)

@@ -9,7 +9,7 @@ using Java.Interop;
 	// Metadata.xml XPath class reference: path="/api/package[@name='pl.ellador.android.reactivelocation2.observables.geofence']/class[@name='RemoveGeofenceObservableOnSubscribe']"
 	[global::Android.Runtime.Register ("pl/ellador/android/reactivelocation2/observables/geofence/RemoveGeofenceObservableOnSubscribe", DoNotGenerateAcw=true)]
 	[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
-	public abstract partial class RemoveGeofenceObservableOnSubscribe : global::PL.Ellador.Android.Reactivelocation2.Observables.Geofence.BaseLocationObservableOnSubscribe {
+	public abstract partial class RemoveGeofenceObservableOnSubscribe : global::PL.Ellador.Android.Reactivelocation2.Observables.BaseLocationObservableOnSubscribe {
 		// This class is a binding to the abstract Java class that removes geofences by request IDs
 		// or by pending intent. Subclasses must implement RemoveGeofences, and Java calls back
 		// into managed code through the n_ methods below.

@@ -12,7 +12,7 @@ namespace PL.Ellador.Android.Reactivelocation2.Observables.Location {
     /// is produced for this type.
     /// </summary>
     [global::Android.Runtime.Register("pl/ellador/android/reactivelocation2/observables/location/AddLocationIntentUpdatesObservableOnSubscribe", DoNotGenerateAcw=true)]
-    public class AddLocationIntentUpdatesObservableOnSubscribe : global::PL.Ellador.Android.Reactivelocation2.Observables.Location.BaseLocationObservableOnSubscribe {
+    public class AddLocationIntentUpdatesObservableOnSubscribe : global::PL.Ellador.Android.Reactivelocation2.Observables.BaseLocationObservableOnSubscribe {
         static readonly JniPeerMembers _members = new XAPeerMembers ("pl/ellador/android/reactivelocation2/observables/location/AddLocationIntentUpdatesObservableOnSubscribe", typeof (AddLocationIntentUpdatesObservableOnSubscribe));
 
         internal static IntPtr class_ref {

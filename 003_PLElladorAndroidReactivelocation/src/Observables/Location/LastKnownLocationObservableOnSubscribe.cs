@@ -10,7 +10,7 @@ namespace PL.Ellador.Android.Reactivelocation2.Observables.Location {
     /// this type, so the named Java class must exist in the app.
     /// </summary>
     [global::Android.Runtime.Register("pl/ellador/android/reactivelocation2/observables/location/LastKnownLocationObservableOnSubscribe", DoNotGenerateAcw=true)]
-    public class LastKnownLocationObservableOnSubscribe : global::PL.Ellador.Android.Reactivelocation2.Observables.Location.BaseLocationObservableOnSubscribe {
+    public class LastKnownLocationObservableOnSubscribe : global::PL.Ellador.Android.Reactivelocation2.Observables.BaseLocationObservableOnSubscribe {
         static readonly JniPeerMembers _members = new XAPeerMembers ("pl/ellador/android/reactivelocation2/observables/location/LastKnownLocationObservableOnSubscribe", typeof (LastKnownLocationObservableOnSubscribe));
 
         internal static IntPtr class_ref {

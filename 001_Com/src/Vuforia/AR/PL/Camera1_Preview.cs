@@ -62,7 +62,7 @@ namespace Com.Vuforia.AR.PL
 
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        protected override Type ThresholdType
+        protected override global::System.Type ThresholdType
         {
             get { return _members.ManagedPeerType; }
         }
@@ -594,7 +594,7 @@ namespace Com.Vuforia.AR.PL
 
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            protected override Type ThresholdType
+            protected override global::System.Type ThresholdType
             {
                 get { return _members.ManagedPeerType; }
             }

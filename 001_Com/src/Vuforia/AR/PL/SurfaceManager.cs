@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 using Com.Vuforia.AR.PL;
 
 namespace Com.Vuforia.AR.PL

@@ -48,7 +48,7 @@ namespace Com.Bear.Common.Internal.Data.Entities.Rest
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.bear.common.internal.data.entities.rest']/class[@name='RestAuthResponse']/constructor[@name='RestAuthResponse' and count(parameter)=0]"
         [global::Android.Runtime.Register (".ctor", "()V", "")]
-        public RestAuthResponse () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe RestAuthResponse () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle that is already set means a Java instance already backs this object, so
             // creating another here would leave that one orphaned.

@@ -4,6 +4,7 @@ using Android.App;
 using Android.Content;
 using Android.Graphics;
 using Android.Runtime;
+using Java.Interop;
 using Android.Views;
 using Android.Widget;
 using Com.Bear.Common.Internal.Utils.Extensions.Errors;
@@ -337,6 +338,7 @@ namespace Com.Bear.Common.Internal.Utils.Tracking.Customanalytics {
     }
 }
 
+#if DUPLICATE_OF_IBEARFILEUTILS_CS // IBearFileUtils is declared with its invoker in Vuforia/Abs/IBearFileUtils.cs
 namespace Com.Bear.Common.Internal.Vuforia.Abs {
     [Register ("com/bear/common/internal/vuforia/abs/IBearFileUtils", "", "Com.Bear.Common.Internal.Vuforia.Abs.IBearFileUtilsInvoker")]
     public interface IBearFileUtils : IJavaObject, IDisposable, IJavaPeerable {
@@ -370,6 +372,7 @@ namespace Com.Bear.Common.Internal.Vuforia.Abs {
         string SaveImageToTempDir (string filename);
     }
 }
+#endif
 namespace Com.Bear.Common.Internal.Vuforia.Abs {
     [Register ("com/bear/common/internal/vuforia/abs/IBglConfig", "", "Com.Bear.Common.Internal.Vuforia.Abs.IBglConfigInvoker")]
     public interface IBglConfig : IJavaObject, IDisposable, IJavaPeerable {

@@ -1,0 +1,18 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Bear.Common.Internal.Data.Entities.Dto {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.bear.common.internal.data.entities.dto']/class[@name='Asset']"
+	[global::Android.Runtime.Register ("com/bear/common/internal/data/entities/dto/Asset", DoNotGenerateAcw=true)]
+	public sealed class Asset : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/bear/common/internal/data/entities/dto/Asset", typeof (Asset));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		internal Asset (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

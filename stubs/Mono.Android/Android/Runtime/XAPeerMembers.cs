@@ -1,0 +1,11 @@
+// Stand-in for Mono.Android's Android.Runtime.XAPeerMembers: the JniPeerMembers that generated bindings create.
+using System;
+using Java.Interop;
+
+namespace Android.Runtime
+{
+    public class XAPeerMembers : JniPeerMembers
+    {
+        public XAPeerMembers(string jniPeerTypeName, Type managedPeerType) : base(jniPeerTypeName, managedPeerType) { }
+    }
+}

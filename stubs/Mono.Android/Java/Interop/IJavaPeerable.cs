@@ -1,0 +1,7 @@
+// Stand-in for Java.Interop's IJavaPeerable: the managed peer of a Java object.
+using System;
+
+namespace Java.Interop
+{
+    public interface IJavaPeerable : IDisposable { }
+}

@@ -1,0 +1,12 @@
+// Stand-in for Mono.Android's Java.Lang.Enum: base of bound Java enums.
+using System;
+using Android.Runtime;
+
+namespace Java.Lang
+{
+    [Register("java/lang/Enum", DoNotGenerateAcw = true)]
+    public abstract class Enum : Object
+    {
+        protected Enum(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for Mono.Android's Java.Util.IIterator (java.util.Iterator).
+using Android.Runtime;
+
+namespace Java.Util
+{
+    [Register("java/util/Iterator", DoNotGenerateAcw = true)]
+    public interface IIterator : IJavaObject { }
+}
