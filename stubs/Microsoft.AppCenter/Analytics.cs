@@ -1,0 +1,7 @@
+// Replacement for Microsoft.AppCenter.Analytics: the project imports the namespace and calls none of its members.
+namespace Microsoft.AppCenter.Analytics
+{
+    public static class Analytics
+    {
+    }
+}
