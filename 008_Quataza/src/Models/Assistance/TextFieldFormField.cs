@@ -11,7 +11,8 @@ namespace Quataza.Models.Assistance
         {
             None,
             Email,
-            Phone
+            Phone,
+            Text = None
         }
 
         public override string ToString()

@@ -21,7 +21,10 @@ namespace Quataza.Models.Assistance
         Tel,
         Email,
         Captcha,
-        WebformContact
+        WebformContact,
+        CheckBoxes = Checkbox,
+        Actions = Action,
+        Contact = WebformContact
     }
 
     /// <summary>

@@ -8,6 +8,11 @@ namespace Quataza.Models.Enums
         Scan,
         Favorite,
         Assistance,
-        MyQuataza
+        MyQuataza,
+        Home = Scan,
+        HOME = Scan,
+        Products = Favorite,
+        Product = Favorite,
+        MY_QUATAZA = MyQuataza
     }
 }

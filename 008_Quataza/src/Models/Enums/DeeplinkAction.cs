@@ -15,5 +15,15 @@ namespace Quataza.Models.Enums
         OpenTutorial,
         OpenVideoTutorial,
         OpenFaq,
+        Product,
+        Calculator = OpenCalculator,
+        ProductCalculator = OpenCalculator,
+        Colors = OpenColors,
+        ProductColorCards = OpenColors,
+        AddToFavorite = AddFavorite,
+        Tutorial = OpenTutorial,
+        ProductTutorial = OpenTutorial,
+        TutorialVideo = OpenVideoTutorial,
+        Documents = OpenVideoTutorial,
     }
 }

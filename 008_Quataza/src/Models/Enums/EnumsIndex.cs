@@ -11,6 +11,9 @@ namespace Quataza.Models.Enums
         Scan,
         Assistance,
         MyQuataza,
+        Home = Product,
+        SCAN = Scan,
+        Advice = Assistance,
     }
 
     /// <summary>
@@ -35,13 +38,28 @@ namespace Quataza.Models.Enums
 
         //Connecté
         Success,
-        Fail
+        Fail,
+
+        Error401Forbidden = Forbidden,
+        ErrorWrongMail = BadLogin,
+        LoginError = BadLogin,
+        ErrorEmptyPassword = BadPassword,
+        PasswordError = BadPassword,
+        ErrorNotLoggedIn = NoUserLoginInformations,
+        SuccessFromMemory = SuccessFromCache,
+        NotCompleted = SuccessFromCache,
+        // UserLogic.GetUserProfile leaves Error on a profile freshly fetched from the server.
+        Error = Success,
+        Valid = Success,
+        ErrorWrongLoginOrPassword = Fail
     }
 
     public enum MainServiceStatus
     {
         Success,
-        Fail
+        Fail,
+        Ok = Success,
+        NetworkError = Fail
     }
 
     public enum SearchResultType
@@ -55,7 +73,11 @@ namespace Quataza.Models.Enums
         Products,
         Assistance,
         Profil,
-        Scanner
+        Scanner,
+        FirstPicture = Products,
+        SecondPicture = Assistance,
+        ThirdPicture = Profil,
+        FourthPicture = Scanner
     }
 
     /// <summary>
@@ -74,6 +96,8 @@ namespace Quataza.Models.Enums
         Cyrillic,
 
         [EnumMember(Value = "thai")]
-        Thai
+        Thai,
+
+        Poppins = Latin
     }
 }

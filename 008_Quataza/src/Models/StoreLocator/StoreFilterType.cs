@@ -8,5 +8,7 @@ namespace Quataza.Models.StoreLocator
         Unknown,
         Activities,
         Customers,
+        Activity = Activities,
+        Customer = Customers,
     }
 }
