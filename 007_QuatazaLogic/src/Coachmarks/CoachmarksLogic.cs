@@ -1,5 +1,6 @@
 using Akavache;
 using System;
+using System.Reactive.Linq;
 using System.Threading.Tasks;
 using Quataza.Interop.Coachmarks;
 using Quataza.Models.Enums;

@@ -10,6 +10,7 @@ using Refit.Insane.PowerPack.Data;
 using Quataza.Interop.Help;
 using Quataza.Interop.Services;
 using Quataza.Logic.Assistance;
+using Quataza.Logic.Services;
 using Quataza.Model;
 using Quataza.Models.Assistance;
 using Quataza.Models.Constants;
@@ -220,7 +221,7 @@ namespace Quataza.Logic.Help
                 BaseAddress = new Uri(SystemConstants.QuatazaUrl),
             };
 
-            var restApi = RestService.For<IHelpService>(httpClient);
+            var restApi = RestService.For<IHelpService>(httpClient, ServiceHelpers.RefitSettings);
             var response = await this.serviceLogic.MakeRequest<IHelpService, string>(
                 api => restApi.GetForm(contactId, "API_KEY_PLACEHOLDER"));
 

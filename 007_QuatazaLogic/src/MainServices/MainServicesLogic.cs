@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Refit;
 using Quataza.Interop.MainServices;
 using Quataza.Interop.Services;
+using Quataza.Logic.Services;
 using Quataza.Model;
 using Quataza.Models.Constants;
 using Quataza.Models.Entities;
@@ -35,7 +36,7 @@ namespace Quataza.Logic.MainServices
             {
                 BaseAddress = new Uri(SystemConstants.QuatazaUrl),
             };
-            var restApi = RestService.For<IMainServicesService>(httpClient);
+            var restApi = RestService.For<IMainServicesService>(httpClient, ServiceHelpers.RefitSettings);
             var response = await this.serviceLogic.MakeRequest<IMainServicesService, List<MainService>>(
                 api => restApi.GetAllServices("API_KEY_PLACEHOLDER"),
                 (apiException, apiResponse) =>
@@ -59,7 +60,7 @@ namespace Quataza.Logic.MainServices
             {
                 BaseAddress = new Uri(SystemConstants.QuatazaUrl),
             };
-            var restApi = RestService.For<IMainServicesService>(httpClient);
+            var restApi = RestService.For<IMainServicesService>(httpClient, ServiceHelpers.RefitSettings);
             var response = await this.serviceLogic.MakeRequest<IMainServicesService, MainService>(
                 api => restApi.GetService(id, "API_KEY_PLACEHOLDER"),
                 (apiException, apiResponse) =>

@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reactive.Linq;
 using System.Diagnostics;
 using Quataza.Interop.User;
 using Quataza.Interop.User.Service;

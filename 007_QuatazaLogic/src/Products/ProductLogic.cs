@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Reactive.Linq;
 
 using Quataza.Interop.Products;
 using Quataza.Models.User;

@@ -66,7 +66,7 @@ namespace Quataza.Logic.User
                 BaseAddress = new Uri(SystemConstants.QuatazaUrl)
             };
 
-            var userService = RestService.For<IUserService>(proxy);
+            var userService = RestService.For<IUserService>(proxy, ServiceHelpers.RefitSettings);
 
             var parameters = new LoginParameters()
             {
@@ -111,7 +111,7 @@ namespace Quataza.Logic.User
                     BaseAddress = new Uri(SystemConstants.QuatazaUrl)
                 };
 
-                var userService = RestService.For<IUserService>(proxy);
+                var userService = RestService.For<IUserService>(proxy, ServiceHelpers.RefitSettings);
                 var parameters = new TokenLoginParameters()
                 {
                     Token = loginInfos.Token,
@@ -288,7 +288,7 @@ namespace Quataza.Logic.User
                         BaseAddress = new Uri(SystemConstants.QuatazaUrl)
                     };
 
-                    var userService = RestService.For<IUserService>(proxy);
+                    var userService = RestService.For<IUserService>(proxy, ServiceHelpers.RefitSettings);
 
                     var response = await serviceLogic.MakeRequest<IUserService, UserProfileResponse>(api => userService.GetUserProfile(userLoginInformations.UserId, ApiKey, userLoginInformations.Token),
                         (apiException, apiResponse)
