@@ -1,3 +1,4 @@
+using Quataza.Logic.Services;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -135,7 +136,7 @@ namespace Quataza.ViewModels.Assistance
             IServiceLogic serviceLogic = Mvx.IoCProvider.Resolve<IServiceLogic>();
 
             var client = new HttpClient(new HttpDiagnosticsHandler()) { BaseAddress = new Uri(SystemConstants.QuatazaUrl) };
-            var api2 = RestService.For<IHelpService>(client);
+            var api2 = RestService.For<IHelpService>(client, ServiceHelpers.RefitSettings);
 
             var response = await serviceLogic.MakeRequest<IHelpService, string>(api => api2.PostForm(contactId, toSend.ToString(), "YOUR_ASSISTANCE_CONSUMER_TOKEN"));
 

@@ -1,3 +1,4 @@
+using Quataza.Logic.Services;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -103,7 +104,7 @@ namespace Quataza.ViewModels.Assistance
             try
             {
                 var client = new HttpClient(new HttpDiagnosticsHandler()) { BaseAddress = new Uri(SystemConstants.QuatazaUrl) };
-                var api2 = RestService.For<IHelpService>(client);
+                var api2 = RestService.For<IHelpService>(client, ServiceHelpers.RefitSettings);
 
                 var helpContent = await serviceLogic
                                        .MakeRequest<IHelpService, HelpItem>(api => api2.GetHelpItem(HelpCategory.Model.Id,

@@ -295,7 +295,7 @@ namespace Quataza.ViewModels.Calculator
 					BaseAddress = new Uri(SystemConstants.QuatazaUrl)
 				};
 
-				var calculatorApi = RestService.For<Interop.Calculator.ICalculatorService>(httpClient);
+				var calculatorApi = RestService.For<Interop.Calculator.ICalculatorService>(httpClient, ServiceHelpers.RefitSettings);
 				// The api argument of the lambda is unused; the call goes through the Refit client
 				// built above.
 				var request = await ServiceLogic.MakeRequest<Interop.Calculator.ICalculatorService, CalculatorConfiguration>(
@@ -328,7 +328,7 @@ namespace Quataza.ViewModels.Calculator
 					BaseAddress = new Uri(SystemConstants.QuatazaUrl)
 				};
 
-				var calculatorApi = RestService.For<Interop.Calculator.ICalculatorService>(httpClient);
+				var calculatorApi = RestService.For<Interop.Calculator.ICalculatorService>(httpClient, ServiceHelpers.RefitSettings);
 				var request = await ServiceLogic.MakeRequest<Interop.Calculator.ICalculatorService, CalculatorResponseParams>(
 					api => calculatorApi.GetCalculatorResult(ProductId, CalculatorParams, "YOUR_CALCULATOR_API_KEY"),
 					ServiceHelpers.ErrorMessageToCalculatorResponseError<CalculatorResponseParams>);

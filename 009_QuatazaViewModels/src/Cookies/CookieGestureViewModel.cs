@@ -5,7 +5,7 @@ using MvvmCross;
 using MvvmCross.Commands;
 using MvvmCross.Logging;
 using MvvmCross.Plugin.Messenger;
-using OneTrust.CMPSDK;
+using OneTrust;
 using Quataza.Interop.Analytics;
 using Quataza.Models;
 using Quataza.Models.Constants;

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using MvvmCross;
 using MvvmCross.Commands;
 using MvvmCross.Plugin.Messenger;
+using MvvmCross.ViewModels;
 using Newtonsoft.Json.Linq;
 using Quataza.Content.Translations;
 using Quataza.Interop.Analytics;
@@ -19,7 +20,7 @@ namespace Quataza.ViewModels.Cookies
     /// <summary>
     /// Details page listing the consent categories and saving the user's choices.
     /// </summary>
-    public class CookiesDetailsViewModel : BaseViewModel
+    public class CookiesDetailsViewModel : BaseViewModel, IMvxViewModelResult<NavigationBool>
     {
         MvxAsyncCommand? acceptCommand;
         DataPreferenceCenter? prefCenter;

@@ -6,7 +6,6 @@ using MvvmCross;
 using MvvmCross.Plugin.Messenger;
 using Newtonsoft.Json.Linq;
 using OneTrust;
-using OneTrust.CMPSDK;
 using Quataza.Interop.Analytics;
 using Quataza.Models.Constants;
 using Quataza.Models.Cookies;

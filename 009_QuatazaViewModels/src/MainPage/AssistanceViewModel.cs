@@ -1,3 +1,4 @@
+using Quataza.Logic.Services;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -134,7 +135,7 @@ namespace Quataza.ViewModels.MainPage
                 BaseAddress = new Uri(SystemConstants.QuatazaUrl)
             };
 
-            var api2 = Refit.RestService.For<IHelpService>(httpClient);
+            var api2 = Refit.RestService.For<IHelpService>(httpClient, ServiceHelpers.RefitSettings);
 
             // The api argument given by MakeRequest is ignored. The request always goes through
             // api2, which was built above.

@@ -40,6 +40,7 @@ using Xamarin.Essentials;
 
 namespace Quataza.ViewModels.MainPage
 {
+    using Activity = Quataza.Models.Synchronization.Activity;
     /// <summary>
     /// Home tab: welcome text, help activities, favourite products, store locator button, rating
     /// prompt and coachmark.

@@ -7,7 +7,7 @@ using Quataza.Interop.Webviews;
 
 namespace Quataza.ViewModels.MainServices
 {
-    public class MainServicesDetailsViewModel:BaseMainServicesViewModel, IMvxViewModel<(MainServiceEntityViewModel, bool)>
+    public class MainServicesDetailsViewModel:BaseMainServicesViewModel, IMvxViewModel<(MainServiceEntityViewModel model, bool isFromRecommendation)>
     {
         private bool isFromRecommendation;
         

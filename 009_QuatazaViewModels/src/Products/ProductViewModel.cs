@@ -1,3 +1,4 @@
+using Quataza.Logic.Services;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -47,7 +48,7 @@ namespace Quataza.ViewModels.Products
     /// button. Commands open the calculator, colour palette, documents, tutorials, store locator,
     /// custom link and sharing.
     /// </summary>
-    public class ProductViewModel : BaseViewModel, IMvxViewModel<string>, IMvxViewModel<(string, DeeplinkAction)>
+    public class ProductViewModel : BaseViewModel, IMvxViewModel<string>, IMvxViewModel<(string id, DeeplinkAction deeplinkInfos)>
     {
         private readonly IProductLogic productLogic;
         private readonly IFavoriteLogic favoriteLogic;
@@ -652,7 +653,7 @@ namespace Quataza.ViewModels.Products
                 BaseAddress = new Uri(SystemConstants.QuatazaUrl)
             };
 
-            var api = RestService.For<IUseCasesService>(httpClient);
+            var api = RestService.For<IUseCasesService>(httpClient, ServiceHelpers.RefitSettings);
             var request = await serviceLogic.MakeRequest<IUseCasesService, List<UseCase>>(
                 service => api.GetUseCases("YOUR_USE_CASES_TOKEN"));
 

@@ -16,6 +16,7 @@ using Quataza.Interop.Analytics;
 using Quataza.ViewModels.Base;
 using Quataza.Content.Translations;
 using Acr.UserDialogs;
+using Quataza.Models.Constants;
 
 namespace Quataza
 {
@@ -49,7 +50,7 @@ namespace Quataza
                 return new RestServiceBuilder()
                     .WithCaching()
                     .WithAutoRetry()
-                    .BuildRestService(typeof(App).GetTypeInfo().Assembly);
+                    .BuildRestService(typeof(App).GetTypeInfo().Assembly, () => SystemConstants.QuatazaUrl);
             });
 
             // Set before any BlobCache use, including the favourite counter below, so the cache is

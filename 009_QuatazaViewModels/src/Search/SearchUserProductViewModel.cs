@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Collections.Generic;
 using Quataza.ViewModels.Base;
 using Quataza.ViewModels.Products;

@@ -1,3 +1,4 @@
+using Quataza.Logic.Services;
 using System;
 using System.Net.Http;
 using System.Threading.Tasks;
@@ -49,7 +50,7 @@ namespace Quataza.ViewModels.Search
                 BaseAddress = new Uri(SystemConstants.QuatazaUrl),
             };
 
-            var searchApi = RestService.For<ISearchService>(httpClient);
+            var searchApi = RestService.For<ISearchService>(httpClient, ServiceHelpers.RefitSettings);
 
             var response = await ServiceLogic.MakeRequest<ISearchService, SearchProducts>(api => searchApi.SearchProducts(query, "YOUR_SEARCH_API_KEY"));
 

@@ -18,6 +18,7 @@ using GoogleApi.Entities.Places.Details.Request;
 
 namespace Quataza.ViewModels.StoreLocator
 {
+    using Language = GoogleApi.Entities.Common.Enums.Language;
     /// <summary>
     /// Place search for the store locator. It is opened with the current place and closes with the
     /// chosen place and its radius in km.

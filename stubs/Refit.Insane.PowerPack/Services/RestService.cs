@@ -24,9 +24,9 @@ namespace Refit.Insane.PowerPack.Services
     {
         /// <summary>
         /// When set (e.g. "http://127.0.0.1:5000"), its scheme, host and port replace those of every base address,
-        /// whose path is kept.
+        /// whose path is kept. It starts as the QUATAZA_SERVER setting, the server replacement on this machine.
         /// </summary>
-        public static string BaseUrlOverride { get; set; }
+        public static string BaseUrlOverride { get; set; } = Environment.GetEnvironmentVariable("QUATAZA_SERVER") ?? "http://127.0.0.1:5080";
 
         private bool autoRetry;
 

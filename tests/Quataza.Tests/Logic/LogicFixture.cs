@@ -58,6 +58,7 @@ namespace Quataza.Tests.Logic
             SystemConstants.ApplicationCountry = "fr";
             SystemConstants.PhoneRegion = "fr";
             SystemConstants.FirebaseBaseUrl = ClosedUrl;
+            RestServiceBuilder.BaseUrlOverride = null;
         }
 
         public T New<T>() where T : class => Mvx.IoCProvider.IoCConstruct<T>();
