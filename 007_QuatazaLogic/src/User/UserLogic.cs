@@ -271,8 +271,6 @@ namespace Quataza.Logic.User
 
             if (result != null)
             {
-                // The status stays Error when the profile is fetched from the network. That
-                // outcome is told apart from a failure only by the non-null profile.
                 status = UserProfileStatus.SuccessFromMemory;
                 UserProfile = result;
                 SetUserProperties();
@@ -310,6 +308,7 @@ namespace Quataza.Logic.User
 
                     if (response?.Results != null)
                     {
+                        status = UserProfileStatus.Valid;
                         result = response?.Results;
 
                         UserProfile = result;

@@ -48,9 +48,8 @@ namespace Quataza.Models.Enums
         ErrorNotLoggedIn = NoUserLoginInformations,
         SuccessFromMemory = SuccessFromCache,
         NotCompleted = SuccessFromCache,
-        // UserLogic.GetUserProfile leaves Error on a profile freshly fetched from the server.
-        Error = Success,
         Valid = Success,
+        Error = Fail,
         ErrorWrongLoginOrPassword = Fail
     }
 
