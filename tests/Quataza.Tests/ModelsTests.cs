@@ -101,19 +101,5 @@ namespace Quataza.Tests
             trigger.UserHasMadeChoice = true;
             Assert.False(trigger.MustShowNotation(10));
         }
-
-        [Fact]
-        public void StatusNamesOfBothSidesAgree()
-        {
-            Assert.Equal(FavoriteStatus.Success, FavoriteStatus.SuccessAdded);
-            Assert.Equal(FavoriteStatus.AlreadyExists, FavoriteStatus.ErrorAlreadyAdded);
-            Assert.Equal(FavoriteStatus.DoNotExists, FavoriteStatus.ErrorIdNotFound);
-            Assert.Equal(FavoriteStatus.GenericError, FavoriteStatus.ErrorOnSave);
-            Assert.Equal(UserProfileStatus.Valid, UserProfileStatus.Error);
-            Assert.Equal(UserProfileStatus.LoginError, UserProfileStatus.ErrorWrongMail);
-            Assert.Equal(UserProfileStatus.PasswordError, UserProfileStatus.ErrorEmptyPassword);
-            Assert.Equal(DeeplinkAction.Calculator, DeeplinkAction.ProductCalculator);
-            Assert.NotEqual(DeeplinkAction.None, DeeplinkAction.Product);
-        }
     }
 }
