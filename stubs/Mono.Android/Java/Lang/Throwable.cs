@@ -10,6 +10,10 @@ namespace Java.Lang
     {
         static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Throwable", typeof(Throwable));
 
+        public Throwable() { }
+
+        public Throwable(string message) : base(message) { }
+
         public Throwable(IntPtr handle, JniHandleOwnership transfer) { SetHandle(handle, transfer); }
 
         public IntPtr Handle { get; private set; }
