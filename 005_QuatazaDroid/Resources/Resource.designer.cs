@@ -306,6 +306,7 @@ namespace Quataza
             public const int view_main_services_details = 0x7F070040;
             public const int view_search = 0x7F070041;
             public const int view_settings = 0x7F070042;
+            public const int view_splashscreen = 0x7F070043;
         }
 
         public partial class Mipmap

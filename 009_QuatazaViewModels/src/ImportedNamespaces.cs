@@ -6,5 +6,3 @@ namespace Quataza.ViewModels.Messages.Cookies { internal static class NamespaceM
 namespace Quataza.ViewModels.Partial.Converter { internal static class NamespaceMarker { } }
 namespace Quataza.ViewModels.ProductSection { internal static class NamespaceMarker { } }
 namespace Quataza.ViewModels.Webviews { internal static class NamespaceMarker { } }
-namespace Quataza.ViewModels.SideMenu { internal static class NamespaceMarker { } }
-namespace Quataza.ViewModels.Camera { internal static class NamespaceMarker { } }

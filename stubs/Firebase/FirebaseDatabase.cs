@@ -1,6 +1,6 @@
 // Replacement for Firebase's Realtime Database: paths, OrderByChild/EqualTo queries and value listeners over the JSON tree of
 // data/database.json. A listener is called once, at once, with the snapshot (no live updates). DataSnapshot.Value is the
-// plain value (string, long, double, bool) or, for a node with children, its JSON; Children is an IEnumerable<DataSnapshot>.
+// plain value (string, long, double, bool) or, for a node with children, its JSON; Children is a Java iterable of snapshots, as the binding gives it.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -102,7 +102,7 @@ namespace Firebase.Database
 
         public bool HasChildren => ChildrenCount > 0;
 
-        public IEnumerable<DataSnapshot> Children => ChildTokens(token).Select(c => new DataSnapshot(c.Value)).ToList();
+        public Java.Lang.IIterable Children => new SnapshotIterable(ChildTokens(token).Select(c => new DataSnapshot(c.Value)).ToList());
 
         public DataSnapshot Child(string path) => new DataSnapshot(Walk(token, path.Split('/', StringSplitOptions.RemoveEmptyEntries)));
 
@@ -132,5 +132,22 @@ namespace Firebase.Database
 
     public class DatabaseError : Java.Lang.Object
     {
+    }
+
+    internal class SnapshotIterable : Java.Lang.Object, Java.Lang.IIterable, Java.Util.IIterator
+    {
+        private readonly IList<DataSnapshot> snapshots;
+        private int next;
+
+        internal SnapshotIterable(IList<DataSnapshot> snapshots)
+        {
+            this.snapshots = snapshots;
+        }
+
+        public Java.Util.IIterator Iterator() => new SnapshotIterable(snapshots);
+
+        public bool HasNext => next < snapshots.Count;
+
+        public Java.Lang.Object Next() => snapshots[next++];
     }
 }

@@ -4,5 +4,8 @@ using Android.Runtime;
 namespace Java.Lang
 {
     [Register("java/lang/Iterable", DoNotGenerateAcw = true)]
-    public interface IIterable : IJavaObject { }
+    public interface IIterable : IJavaObject
+    {
+        Java.Util.IIterator Iterator();
+    }
 }

@@ -4,5 +4,10 @@ using Android.Runtime;
 namespace Java.Util
 {
     [Register("java/util/Iterator", DoNotGenerateAcw = true)]
-    public interface IIterator : IJavaObject { }
+    public interface IIterator : IJavaObject
+    {
+        bool HasNext { get; }
+
+        Java.Lang.Object Next();
+    }
 }
