@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 
 namespace Acr.UserDialogs
 {
-    public class UserDialogs : IUserDialogs
+    public partial class UserDialogs : IUserDialogs
     {
         public static IUserDialogs Instance { get; set; } = new UserDialogs();
 
