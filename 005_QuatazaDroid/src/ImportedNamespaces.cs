@@ -8,3 +8,4 @@ namespace Quataza.ViewModels.Contact { internal static class NamespaceMarker { }
 namespace Quataza.ViewModels.Contact.ContactHome { internal static class NamespaceMarker { } }
 namespace Quataza.ViewModels.SideMenu { internal static class NamespaceMarker { } }
 namespace Quataza.ViewModels.Camera { internal static class NamespaceMarker { } }
+namespace Bear.Android2.Bear.Activities { internal static class NamespaceMarker { } }

@@ -25,11 +25,7 @@ namespace Quataza.Droid.CustomBindings
 
         public EditTextImeActionBinding(EditText view) : base(view)
         {
-        }
-
-        public override void SubscribeToEvents()
-        {
-            Target.EditorAction += OnEditorAction;
+            view.EditorAction += OnEditorAction;
         }
 
         protected override void SetValue(ICommand value)

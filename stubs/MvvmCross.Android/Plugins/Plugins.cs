@@ -12,7 +12,7 @@ namespace MvvmCross.Plugin.Color.Platforms.Android
 
     public class MvxAndroidColor : IMvxNativeColor
     {
-        public object ToNative(MvxColor mvxColor) => new global::Android.Graphics.Color(mvxColor.R, mvxColor.G, mvxColor.B, mvxColor.A);
+        public object ToNative(System.Drawing.Color color) => new global::Android.Graphics.Color(color.R, color.G, color.B, color.A);
     }
 }
 

@@ -1,18 +1,26 @@
 using Android.App;
 using Android.Content.PM;
-using Views.Base;
+using Android.OS;
+using MvvmCross.Platforms.Android.Views;
 using Quataza.ViewModels.Login;
 
 namespace Quataza.Droid.Views.Login
 {
     /// <summary>
-    /// Shown while the start-up flow of SplashscreenViewModel runs; it cannot be left with back.
+    /// Shown while the start-up flow of SplashscreenViewModel runs, before the language is chosen,
+    /// so it is not a BaseActivity (whose context takes the chosen language).
     /// </summary>
     [Activity(Label = "Quataza", Icon = "@mipmap/icon", Theme = "@style/MyTheme.Splashscreen", ScreenOrientation = ScreenOrientation.Portrait)]
-    public class SplashscreenActivity : BaseActivity<SplashscreenViewModel>
+    public class SplashscreenActivity : MvxActivity<SplashscreenViewModel>
     {
-        protected override int LayoutId => Resource.Layout.view_splashscreen;
+        protected override void OnCreate(Bundle bundle)
+        {
+            base.OnCreate(bundle);
+            SetContentView(Resource.Layout.view_splashscreen);
+        }
 
-        protected override bool CanGoBack => false;
+        public override void OnBackPressed()
+        {
+        }
     }
 }

@@ -11,6 +11,7 @@ using CheeseBind;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Quataza.Content.Managers;
 using Quataza.Content.Translations;
 

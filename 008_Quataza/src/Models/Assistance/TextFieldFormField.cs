@@ -12,7 +12,9 @@ namespace Quataza.Models.Assistance
             None,
             Email,
             Phone,
-            Text = None
+            textarea,
+            Text = None,
+            textfield = None
         }
 
         public override string ToString()
