@@ -10,6 +10,9 @@ namespace Acr.UserDialogs
     {
         public static IUserDialogs Instance { get; set; } = new UserDialogs();
 
+        /// <summary>Where a dialog takes its answer from: the next line of the console, unless the host hands lines over.</summary>
+        public static Func<Task<string>> ReadAnswer { get; set; } = () => Task.Run(Console.In.ReadLine);
+
         private static readonly SemaphoreSlim console = new SemaphoreSlim(1, 1);
         private ProgressDialog loading;
 
@@ -18,7 +21,7 @@ namespace Acr.UserDialogs
 
         public IDisposable Alert(AlertConfig config)
         {
-            _ = Ask("alert", config.Title, config.Message, config.OkText).ContinueWith(t => config.OnAction?.Invoke(), TaskScheduler.Default);
+            _ = Ask("alert", config.Title, config.Message, config.OkText).ContinueWith(t => config.OnAction?.Invoke(), Caller());
             return Disposable.Empty;
         }
 
@@ -27,7 +30,7 @@ namespace Acr.UserDialogs
 
         public IDisposable Confirm(ConfirmConfig config)
         {
-            _ = ConfirmAsync(config).ContinueWith(t => config.OnAction?.Invoke(t.Result), TaskScheduler.Default);
+            _ = ConfirmAsync(config).ContinueWith(t => config.OnAction?.Invoke(t.Result), Caller());
             return Disposable.Empty;
         }
 
@@ -56,6 +59,9 @@ namespace Acr.UserDialogs
             return dialog;
         }
 
+        /// <summary>The answer is handled on the caller's thread (the UI thread), as the dialog's own buttons would be.</summary>
+        private static TaskScheduler Caller() => SynchronizationContext.Current != null ? TaskScheduler.FromCurrentSynchronizationContext() : TaskScheduler.Default;
+
         /// <summary>Prints the dialog and returns the index of the button named by the next input line (its text or number), or the last button.</summary>
         private static async Task<int> Ask(string kind, string title, string message, params string[] buttons)
         {
@@ -64,7 +70,7 @@ namespace Acr.UserDialogs
             {
                 var choices = string.Join("  ", buttons.Select((b, i) => $"{i + 1}) {b}"));
                 Console.Out.WriteLine($"[{kind}] {title}{(string.IsNullOrEmpty(title) ? "" : ": ")}{message}  {choices}");
-                var answer = (await Task.Run(Console.In.ReadLine).ConfigureAwait(false))?.Trim();
+                var answer = (await ReadAnswer().ConfigureAwait(false))?.Trim();
                 for (var i = 0; i < buttons.Length; i++)
                     if (answer == (i + 1).ToString() || string.Equals(answer, buttons[i], StringComparison.OrdinalIgnoreCase))
                         return i;

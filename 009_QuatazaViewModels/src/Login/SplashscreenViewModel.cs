@@ -44,8 +44,8 @@ namespace Quataza.ViewModels.Login
             await base.Initialize();
             await configurationProvider.Load();
 
-            // A choice made before is kept; without one the phone's region and language are used,
-            // unless the configuration offers the choice at start-up.
+            // A choice made before is kept; without one the phone's region and language apply, and
+            // the configuration may offer the choice at start-up.
             RegionLanguageSet chosenLanguage = null;
             try
             {
@@ -55,14 +55,10 @@ namespace Quataza.ViewModels.Login
             {
             }
 
+            await LanguagesHelper.ConfigureApplicationLanguage(chosenLanguage != null ? LanguagesHelper.GetLanguageConfig(chosenLanguage) : LanguagesHelper.GetLanguageConfigFromPhoneConstants());
             if (chosenLanguage == null && LanguagesHelper.IsLanguageChoiceAtStartUpAvailable())
             {
-                chosenLanguage = await NavigationService.Navigate<bool, RegionLanguageSet>(typeof(ChangeCountryViewModel), false);
-            }
-
-            if (chosenLanguage == null || SystemConstants.ApplicationLanguage == null)
-            {
-                await LanguagesHelper.ConfigureApplicationLanguage(chosenLanguage != null ? LanguagesHelper.GetLanguageConfig(chosenLanguage) : LanguagesHelper.GetLanguageConfigFromPhoneConstants());
+                await NavigationService.Navigate<bool, RegionLanguageSet>(typeof(ChangeCountryViewModel), false);
             }
 
             try

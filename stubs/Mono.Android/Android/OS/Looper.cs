@@ -38,6 +38,9 @@ namespace Android.OS
         /// <summary>True while Loop() runs this looper's queue.</summary>
         public bool IsLooping { get; private set; }
 
+        /// <summary>How many messages Loop() has run: a host sees from it whether the app is still at work.</summary>
+        public long Handled { get; private set; }
+
         internal SynchronizationContext SynchronizationContext { get; }
 
         public static Looper MyLooper() => current;
@@ -68,7 +71,10 @@ namespace Android.OS
             {
                 Action next;
                 while ((next = me.Next()) != null)
+                {
                     next();
+                    me.Handled++;
+                }
             }
             finally
             {
