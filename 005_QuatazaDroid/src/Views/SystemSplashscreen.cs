@@ -48,6 +48,13 @@ namespace Quataza.Droid.Views
                     // The splash is closed only once startup reports it has started.
                     Finish();
                 }
+
+                // Handle deeplink startup
+                if (this.Intent?.Data?.ToString() != null)
+                {
+                    // The link is handed over once startup has configured the app and shown its first screen.
+                    DeeplinkHandler.Handle(this.Intent?.Data?.ToString());
+                }
             }
         }
 
@@ -58,13 +65,6 @@ namespace Quataza.Droid.Views
             // are set up right after base.OnCreate.
             Platform.Init(this, bundle);
             UserDialogs.Init(this);
-
-            // Handle deeplink startup
-            if (this.Intent?.Data?.ToString() != null)
-            {
-                // The link is handed over before RunAppStartAsync, so startup can act on it.
-                DeeplinkHandler.Handle(this.Intent?.Data?.ToString());
-            }
         }
     }
 }

@@ -1,0 +1,53 @@
+using Xunit;
+
+namespace Quataza.Tests.Jobs
+{
+    [Collection("App")]
+    public class SettingsTests
+    {
+        private const string ToMainPageAsGuest = "tap onboarding_close\ntap access_guest\n";
+
+        private readonly AppFixture app;
+
+        public SettingsTests(AppFixture app)
+        {
+            this.app = app;
+        }
+
+        [Fact]
+        public void ChosenCountryAndLanguageAreKeptAndAppliedAtTheNextStart()
+        {
+            var device = AppFixture.NewDevice();
+            var first = app.Run(ToMainPageAsGuest + "tap my_quataza_settings_button\ntap settings_legal\n"
+                + "tap settings_change_language\ntap countries_list 1\ntap languages_list 1\n", device: device);
+
+            Assert.Contains("settings_region: France", first);
+            Assert.Contains("[browser] https://www.fr.shop.example/privacy?wnav=app", first);
+            Assert.Contains("== ChangeLanguageActivity (ChangeLanguageViewModel)", first);
+
+            var second = app.Run("tap access_guest\ntap my_quataza_settings_button\n", device: device);
+
+            Assert.Contains("UpdateBaseContextLocale en-es", second);
+            Assert.Contains("settings_region: Spain", second);
+            Assert.Contains("settings_language: English", second);
+        }
+
+        [Fact]
+        public void ScanAsksForFunctionalCookiesUntilTheyAreAcceptedInTheDetails()
+        {
+            var output = app.Run(ToMainPageAsGuest + "tap scan_button\n1\ntap cookie_group_switch 2\ntap cookie_validate\ntap scan_button\n");
+
+            Assert.Contains("[confirm] Scan: Accept the functional cookies to use the scan.", output);
+            Assert.Contains("== CookiesDetailsActivity (CookiesDetailsViewModel)", output);
+            Assert.Contains("\"CustomGroupId\": \"C0003\",\n    \"Consent\": \"active\"", output);
+            Assert.Contains("[permission] Allow access to Camera?", output);
+        }
+
+        [Fact]
+        public void LinksOpenTheirScreenAfterStartUp()
+        {
+            Assert.Contains("== StoreLocatorActivity (StoreLocatorViewModel)", app.Run("", "quataza://storelocator"));
+            Assert.Contains("[Analytics] button_press {action=assistance from scan}", app.Run("", "quataza://assistance"));
+        }
+    }
+}
