@@ -33,6 +33,18 @@ namespace Quataza.Tests.Jobs
         }
 
         [Fact]
+        public void LogoutClearsTheSessionAndOpensTheAccessScreen()
+        {
+            var device = AppFixture.NewDevice();
+            var output = app.Run("tap onboarding_close\ntap access_login\ntype loginEmail marie.dupont@example.com\ntype loginPassword Carrelage2024!\n"
+                + "tap login_button\ntap my_quataza_settings_button\ntap settings_logout\n1\n", device: device);
+
+            Assert.Contains("[confirm] Log out: Do you really want to log out?", output);
+            Assert.True(output.LastIndexOf("== AccessScreenActivity") > output.IndexOf("settings_logout: Log out"));
+            Assert.DoesNotContain("== MainPageActivity", app.Run("", device: device));
+        }
+
+        [Fact]
         public void ScanAsksForFunctionalCookiesUntilTheyAreAcceptedInTheDetails()
         {
             var output = app.Run(ToMainPageAsGuest + "tap scan_button\n1\ntap cookie_group_switch 2\ntap cookie_validate\ntap scan_button\n");
