@@ -172,6 +172,8 @@ void Print(View view, string indent, StringBuilder text)
     var id = view.Id != 0 ? IdName(view) : null;
     if (view is TextView label && (!string.IsNullOrEmpty(label.Text) || view is EditText))
         text.Append($"\n{indent}{id ?? view.GetType().Name}: {label.Text}");
+    if (view is ImageView image && id != null && image.ImageResource != 0)
+        text.Append($"\n{indent}{id}: @drawable/{view.Resources.GetResourceEntryName(image.ImageResource)}");
     if (view is ViewGroup group)
     {
         var list = IsList(group);
