@@ -185,12 +185,11 @@ namespace MvvmCross.Binding.Bindings
             for (var i = 0; i < depth; i++)
             {
                 var property = value == null ? null : Property(value, names[i]);
-                if (property == null)
+                if (property == null || !TryRead(property, value, out value))
                 {
                     value = null;
                     return false;
                 }
-                value = property.GetValue(value);
             }
             return true;
         }
@@ -206,7 +205,7 @@ namespace MvvmCross.Binding.Bindings
                     notifying.PropertyChanged += OnPropertyChanged;
                     observed.Add((notifying, names[i]));
                 }
-                current = Property(current, names[i])?.GetValue(current);
+                current = Property(current, names[i]) is { } property && TryRead(property, current, out var next) ? next : null;
             }
         }
 
@@ -216,6 +215,21 @@ namespace MvvmCross.Binding.Bindings
                 return;
             Observe();
             changed();
+        }
+
+        // A getter that throws leaves the value unset, as MvvmCross logs and skips it.
+        private static bool TryRead(PropertyInfo property, object instance, out object value)
+        {
+            try
+            {
+                value = property.GetValue(instance);
+                return true;
+            }
+            catch (TargetInvocationException)
+            {
+                value = null;
+                return false;
+            }
         }
 
         private static PropertyInfo Property(object instance, string name)
