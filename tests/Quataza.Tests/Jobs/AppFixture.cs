@@ -23,11 +23,12 @@ namespace Quataza.Tests.Jobs
 
         /// <summary>
         /// Starts the app (with a link, on a phone set to a language), types the lines and returns all it printed.
-        /// The device's storage is the given folder, so a second run can find what the first one kept.
+        /// The device's storage is the given folder, so a second run can find what the first one kept. Offline, the app
+        /// runs in a network namespace of its own with no interface up.
         /// </summary>
-        public string Run(string lines, string link = null, string phoneLanguage = "fr_FR.UTF-8", string device = null)
+        public string Run(string lines, string link = null, string phoneLanguage = "fr_FR.UTF-8", string device = null, bool offline = false)
         {
-            var start = new ProcessStartInfo("dotnet")
+            var start = new ProcessStartInfo(offline ? "unshare" : "dotnet", offline ? new[] { "-rn", "dotnet" } : new string[0])
             {
                 RedirectStandardInput = true,
                 RedirectStandardOutput = true,
