@@ -1,15 +1,19 @@
 using Android.App;
 using Android.Content.PM;
+
+using Constants;
+
+using Views.Base;
 using Quataza.ViewModels.Login;
 
-namespace Quataza.Droid.Views.Login
+namespace Views.Login
 {
     [Activity(
-        Label = "",
-        Icon = "@mipmap/icon",
-        Theme = "@style/MyTheme",
+        Label = UIConstants.AppLabel,
+        Icon = UIConstants.AppIcon,
+        Theme = UIConstants.AppTheme,
         ScreenOrientation = ScreenOrientation.Portrait)]
-    public class AccessScreenActivity : global::Views.Base.BaseActivity<AccessScreenViewModel>
+    public class AccessScreenActivity : BaseActivity<AccessScreenViewModel>
     {
         protected override int LayoutId => Resource.Layout.view_access_screen;
     }
