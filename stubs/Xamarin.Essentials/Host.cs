@@ -15,14 +15,14 @@ namespace Xamarin.Essentials
             return Task.CompletedTask;
         }
 
-        /// <summary>Prints the question and tells whether the next input line is "1" or the yes text.</summary>
+        /// <summary>Prints the question and tells whether the answer (read as the dialogs read theirs) is "1" or the yes text.</summary>
         public static async Task<bool> Ask(string kind, string question, string yes, string no)
         {
             await console.WaitAsync().ConfigureAwait(false);
             try
             {
                 Console.Out.WriteLine($"[{kind}] {question}  1) {yes}  2) {no}");
-                var answer = (await Task.Run(Console.In.ReadLine).ConfigureAwait(false))?.Trim();
+                var answer = (await Acr.UserDialogs.UserDialogs.ReadAnswer().ConfigureAwait(false))?.Trim();
                 return answer == "1" || string.Equals(answer, yes, StringComparison.OrdinalIgnoreCase);
             }
             finally
