@@ -1,8 +1,8 @@
 // The host launcher: does Android's part for Quataza and no more. It creates the app's [Application] class, starts its
 // MainLauncher activity (with a quataza:// link given as the first argument), prints each screen shown (view class, view
 // model, bound texts and lists) and each dialog, and takes typed lines as a user's touches:
-//   tap <view id> [n]    the n-th view with that id (from 0), or the n-th item of the list with that id
-//   type <view id> <text>, action <view id> (the keyboard's action key), back, screen, quit
+//   tap <view id> [n]    the n-th view with that id (from 0), or the n-th item of the list (or drop-down) with that id
+//   type <view id>[:n] <text> (into the n-th field with that id), action <view id> (the keyboard's action key), back, screen, quit
 // A line typed while a dialog is open answers it. QUATAZA_IDLE_MS is how long the app must be quiet before the next line.
 using System;
 using System.Collections.Concurrent;
@@ -102,12 +102,15 @@ string Act(string[] words)
             return null;
         case "screen":
             return null;
+        case "tap" when words.Length > 2 && int.TryParse(words[2], out var choice) && Find(words[1]).FirstOrDefault() is Spinner spinner:
+            spinner.SetSelection(choice);
+            return null;
         case "tap" when words.Length > 1:
             var index = words.Length > 2 && int.TryParse(words[2], out var n) ? n : 0;
             var found = Find(words[1]);
             var target = found.FirstOrDefault() is ViewGroup list && IsList(list) ? list.GetChildAt(index) : found.ElementAtOrDefault(index);
             return target != null && AndroidHost.Tap(target) ? null : $"nothing to tap at {words[1]} {index}";
-        case "type" when words.Length > 1 && Find(words[1]).FirstOrDefault() is TextView field:
+        case "type" when words.Length > 1 && Nth(words[1]) is TextView field:
             AndroidHost.EnterText(field, words.Length > 2 ? words[2] : string.Empty);
             return null;
         case "action" when words.Length > 1 && Find(words[1]).FirstOrDefault() is TextView field:
@@ -117,6 +120,8 @@ string Act(string[] words)
             return $"not understood: {string.Join(' ', words)}";
     }
 }
+
+View Nth(string idAndIndex) => Find(idAndIndex.Split(':')[0]).ElementAtOrDefault(int.TryParse(idAndIndex.Split(':').ElementAtOrDefault(1), out var i) ? i : 0);
 
 List<View> Find(string idName) => Roots().SelectMany(Walk).Where(v => v.Id != 0 && IdName(v) == idName).ToList();
 

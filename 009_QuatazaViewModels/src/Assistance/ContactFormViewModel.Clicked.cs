@@ -175,7 +175,7 @@ namespace Quataza.ViewModels.Assistance
                 // is logged and the close still happens.
                 try
                 {
-                    CloseCompletionSource?.SetResult(true);
+                    CloseCompletionSource?.SetResult(new NavigationBool(true));
                 }
                 catch (Exception e)
                 {
