@@ -1,7 +1,8 @@
 // The host launcher: does Android's part for Quataza and no more. It creates the app's [Application] class, starts its
 // MainLauncher activity (with a quataza:// link given as the first argument), prints each screen shown (view class, view
 // model, bound texts and lists) and each dialog, and takes typed lines as a user's touches:
-//   tap <view id> [n]    the n-th view with that id (from 0), or the n-th item of the list (or drop-down) with that id
+//   tap <view id> [n]    the n-th view with that id (from 0), or the n-th item of the list (or drop-down) with that id,
+//                        or the info window of the n-th pin of the map in it
 //   type <view id>[:n] <text> (into the n-th field with that id), action <view id> (the keyboard's action key), back, screen, quit
 // A line typed while a dialog is open answers it. QUATAZA_IDLE_MS is how long the app must be quiet before the next line.
 using System;
@@ -13,6 +14,8 @@ using System.Threading;
 using System.Threading.Tasks;
 using Acr.UserDialogs;
 using Android.App;
+using Android.Gms.Maps;
+using Android.Gms.Maps.Model;
 using Android.OS;
 using Android.Views;
 using Android.Views.InputMethods;
@@ -105,6 +108,10 @@ string Act(string[] words)
         case "tap" when words.Length > 2 && int.TryParse(words[2], out var choice) && Find(words[1]).FirstOrDefault() is Spinner spinner:
             spinner.SetSelection(choice);
             return null;
+        case "tap" when words.Length > 2 && int.TryParse(words[2], out var pin) && Find(words[1]).SelectMany(Walk).OfType<MapView>().FirstOrDefault() is MapView mapView
+            && mapView.Map.Markers.ElementAtOrDefault(pin) is Marker marker:
+            mapView.Map.PerformInfoWindowClick(marker);
+            return null;
         case "tap" when words.Length > 1:
             var index = words.Length > 2 && int.TryParse(words[2], out var n) ? n : 0;
             var found = Find(words[1]);
@@ -177,6 +184,11 @@ void Print(View view, string indent, StringBuilder text)
     var id = view.Id != 0 ? IdName(view) : null;
     if (view is TextView label && (!string.IsNullOrEmpty(label.Text) || view is EditText))
         text.Append($"\n{indent}{id ?? view.GetType().Name}: {label.Text}");
+    if (view is MapView map)
+    {
+        var camera = map.Map.CameraPosition;
+        text.Append(FormattableString.Invariant($"\n{indent}{id ?? "map"}: camera {camera.Target.Latitude:0.####},{camera.Target.Longitude:0.####} zoom {camera.Zoom:0.#}; pins: {string.Join(", ", map.Map.Markers.Select(m => m.Title ?? "(you)"))}"));
+    }
     if (view is ViewGroup group)
     {
         var list = IsList(group);

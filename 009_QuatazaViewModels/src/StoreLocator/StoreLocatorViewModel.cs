@@ -184,6 +184,7 @@ namespace Quataza.ViewModels.StoreLocator
         {
             // Starts on the last store, then moves to the user if a location is found. This throws
             // if DisplayedStores is null or empty.
+            await InitializeTask.Task;
             CameraPosition = DisplayedStores.LastOrDefault().Coordinates;
             // false suppresses the settings dialog on first display; only the explicit centre
             // command prompts the user.

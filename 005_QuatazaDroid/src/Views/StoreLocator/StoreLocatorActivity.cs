@@ -90,7 +90,7 @@ namespace Quataza.Droid.Views.StoreLocator
         /// </summary>
         void FillMap()
         {
-            mapPins.ForEachItem(p => p.Remove());
+            mapPins.ForEachItem(p => p?.Remove());
             mapPins.Clear();
 
             if (ViewModel.DisplayedStores?.Count > 0)
@@ -117,7 +117,7 @@ namespace Quataza.Droid.Views.StoreLocator
 
             if (e.PropertyName.Equals(nameof(ViewModel.DisplayedStores)))
             {
-                mapPins.ForEachItem(p => p.Remove());
+                mapPins.ForEachItem(p => p?.Remove());
                 mapPins.Clear();
 
                 if (ViewModel.DisplayedStores?.Count > 0)

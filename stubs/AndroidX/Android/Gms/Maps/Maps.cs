@@ -115,6 +115,9 @@ namespace Android.Gms.Maps
 
         public MapView(Context context) : base(context) { }
 
+        /// <summary>The map shown, for the host to read its markers and camera and tap an info window.</summary>
+        public GoogleMap Map => map;
+
         public MapView(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         /// <summary>Hands the map to the callback on the main looper, as once a real map has loaded.</summary>
