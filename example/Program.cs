@@ -8,7 +8,9 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
+using System.Reactive;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
@@ -31,6 +33,19 @@ new Thread(() =>
         lines.Add(line);
     lines.CompleteAdding();
 }) { IsBackground = true }.Start();
+
+var requests = 0;
+DiagnosticListener.AllListeners.Subscribe(Observer.Create<DiagnosticListener>(listener =>
+{
+    if (listener.Name == "HttpHandlerDiagnosticListener")
+        listener.Subscribe(Observer.Create<KeyValuePair<string, object>>(e =>
+        {
+            if (e.Key == "System.Net.Http.HttpRequestOut.Start")
+                Interlocked.Increment(ref requests);
+            else if (e.Key == "System.Net.Http.HttpRequestOut.Stop")
+                Interlocked.Decrement(ref requests);
+        }));
+}));
 
 TaskCompletionSource<string> dialogAnswer = null;
 UserDialogs.ReadAnswer = () => (dialogAnswer = new TaskCompletionSource<string>()).Task;
@@ -68,6 +83,7 @@ while (ui.IsAlive)
 }
 AndroidHost.Post(AndroidHost.Quit);
 
+// The app is at work while its UI thread runs messages or one of its HTTP requests is open.
 void WaitUntilIdle()
 {
     long handled;
@@ -76,7 +92,7 @@ void WaitUntilIdle()
         handled = Looper.MainLooper.Handled;
         Thread.Sleep(idle);
     }
-    while (ui.IsAlive && Looper.MainLooper.Handled != handled);
+    while (ui.IsAlive && (Looper.MainLooper.Handled != handled || Volatile.Read(ref requests) > 0));
 }
 
 T OnUi<T>(Func<T> work)
