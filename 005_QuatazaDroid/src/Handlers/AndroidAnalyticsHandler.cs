@@ -21,6 +21,7 @@ namespace Quataza.Droid.Handlers
         public AndroidAnalyticsHandler()
         {
             cookiesHandler = Mvx.IoCProvider.Resolve<ICookiesHandler>();
+            EnableFirebaseAnalyticsTracking();
         }
 
         public void LogCTAEvent(string buttonLabel)

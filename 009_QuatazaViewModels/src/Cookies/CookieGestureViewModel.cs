@@ -3,6 +3,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using MvvmCross;
 using MvvmCross.Commands;
+using MvvmCross.ViewModels;
 using MvvmCross.Logging;
 using MvvmCross.Plugin.Messenger;
 using OneTrust;
@@ -24,7 +25,7 @@ namespace Quataza.ViewModels.Cookies
     /// Backs the first consent banner, with accept all, refuse all, customise and a link to the
     /// policy page.
     /// </summary>
-    public class CookieGestureViewModel : BaseViewModel
+    public class CookieGestureViewModel : BaseViewModel, IMvxViewModelResult<NavigationBool>
     {
         MvxAsyncCommand? allAcceptCommand;
         MvxAsyncCommand? goToCustomCommand;

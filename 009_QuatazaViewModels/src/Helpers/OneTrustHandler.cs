@@ -3,12 +3,15 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Threading.Tasks;
 using MvvmCross;
+using MvvmCross.Navigation;
 using MvvmCross.Plugin.Messenger;
 using Newtonsoft.Json.Linq;
 using OneTrust;
 using Quataza.Interop.Analytics;
 using Quataza.Models.Constants;
+using Quataza.Models;
 using Quataza.Models.Cookies;
+using Quataza.ViewModels.Cookies;
 using Quataza.ViewModels.Messages.Cookies;
 using Xamarin.Essentials;
 
@@ -46,7 +49,7 @@ namespace Quataza.ViewModels.Helpers
 
             Debug.WriteLine($"[OneTrust] Init SDK (language? {language} )");
 
-            CMPSDK.sharedInstance.initOTSDKData("cdn.cookielaw.org", apiKey, language ?? SystemConstants.PhoneLanguage, version, (callbackPayload) =>
+            CMPSDK.sharedInstance.initOTSDKData("cdn.cookielaw.org", apiKey, language ?? SystemConstants.PhoneLanguage, version, async (callbackPayload) =>
             {
                 if (callbackPayload.hasException)
                 {
@@ -61,7 +64,7 @@ namespace Quataza.ViewModels.Helpers
                     if (callbackPayload.shouldShowBanner)
                     {
                         //App is showing banner
-
+                        await Mvx.IoCProvider.Resolve<IMvxNavigationService>().Navigate<CookieGestureViewModel, NavigationBool>();
                     }
                     else
                     {

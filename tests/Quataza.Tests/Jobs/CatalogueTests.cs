@@ -6,7 +6,7 @@ namespace Quataza.Tests.Jobs
     [Collection("App")]
     public class CatalogueTests
     {
-        private const string AsGuest = "tap onboarding_close\ntap access_guest\n";
+        private const string AsGuest = "tap cookie_accept_all\ntap onboarding_close\ntap access_guest\n";
 
         private readonly AppFixture app;
 
@@ -16,7 +16,7 @@ namespace Quataza.Tests.Jobs
         }
 
         private static string SignIn(string email, string password)
-            => $"tap onboarding_close\ntap access_login\ntype loginEmail {email}\ntype loginPassword {password}\ntap login_button\n";
+            => $"tap cookie_accept_all\ntap onboarding_close\ntap access_login\ntype loginEmail {email}\ntype loginPassword {password}\ntap login_button\n";
 
         private static string LastScreen(string output, string screen) => output.Substring(output.LastIndexOf("== " + screen));
 

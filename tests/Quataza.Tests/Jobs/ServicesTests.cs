@@ -5,7 +5,7 @@ namespace Quataza.Tests.Jobs
     [Collection("App")]
     public class ServicesTests
     {
-        private const string AsGuest = "tap onboarding_close\ntap access_guest\n";
+        private const string AsGuest = "tap cookie_accept_all\ntap onboarding_close\ntap access_guest\n";
 
         private readonly AppFixture app;
 
@@ -17,7 +17,7 @@ namespace Quataza.Tests.Jobs
         [Fact]
         public void ScanAsksConsentAndCameraThenShowsTheDevicesHistoryAndStopsAtTheLicence()
         {
-            var output = app.Run(AsGuest
+            var output = app.Run("tap cookie_refuse_all\ntap onboarding_close\ntap access_guest\n"
                 + "tap scan_button\n1\ntap cookie_group_switch 2\ntap cookie_validate\n"
                 + "tap scan_button\n1\ntap bear_popup_validate\ntap bear_history_button\ntap scan_history_list 1\n");
 
@@ -67,7 +67,7 @@ namespace Quataza.Tests.Jobs
         [Fact]
         public void MyQuatazaListsRecommendedAndAllServicesWithDetailsAndLinks()
         {
-            var output = app.Run("tap onboarding_close\ntap access_login\ntype loginEmail marie.dupont@example.com\n"
+            var output = app.Run("tap cookie_accept_all\ntap onboarding_close\ntap access_login\ntype loginEmail marie.dupont@example.com\n"
                 + "type loginPassword Carrelage2024!\ntap login_button\ntap loggedServicesRecyclerView 1\nback\n"
                 + "tap allServicesRecyclerView 0\ntap main_services_list 0\ntap main_service_action\n");
 

@@ -5,7 +5,7 @@ namespace Quataza.Tests.Jobs
     [Collection("App")]
     public class SettingsTests
     {
-        private const string ToMainPageAsGuest = "tap onboarding_close\ntap access_guest\n";
+        private const string ToMainPageAsGuest = "tap cookie_accept_all\ntap onboarding_close\ntap access_guest\n";
 
         private readonly AppFixture app;
 
@@ -36,7 +36,7 @@ namespace Quataza.Tests.Jobs
         public void LogoutClearsTheSessionAndOpensTheAccessScreen()
         {
             var device = AppFixture.NewDevice();
-            var output = app.Run("tap onboarding_close\ntap access_login\ntype loginEmail marie.dupont@example.com\ntype loginPassword Carrelage2024!\n"
+            var output = app.Run("tap cookie_accept_all\ntap onboarding_close\ntap access_login\ntype loginEmail marie.dupont@example.com\ntype loginPassword Carrelage2024!\n"
                 + "tap login_button\ntap my_quataza_settings_button\ntap settings_logout\n1\n", device: device);
 
             Assert.Contains("[confirm] Log out: Do you really want to log out?", output);
@@ -45,21 +45,23 @@ namespace Quataza.Tests.Jobs
         }
 
         [Fact]
-        public void ScanAsksForFunctionalCookiesUntilTheyAreAcceptedInTheDetails()
+        public void TheBannersChoiceIsSavedAndAppliedToAnalyticsAndFunctionalities()
         {
-            var output = app.Run(ToMainPageAsGuest + "tap scan_button\n1\ntap cookie_group_switch 2\ntap cookie_validate\ntap scan_button\n");
+            var refused = app.Run("tap cookie_refuse_all\ntap onboarding_close\ntap access_guest\ntap scan_button\n2\n");
+            var accepted = app.Run("tap cookie_accept_all\ntap onboarding_close\ntap access_guest\ntap scan_button\n2\n");
 
-            Assert.Contains("[confirm] Scan: Accept the functional cookies to use the scan.", output);
-            Assert.Contains("== CookiesDetailsActivity (CookiesDetailsViewModel)", output);
-            Assert.Contains("\"CustomGroupId\": \"C0003\",\n    \"Consent\": \"active\"", output);
-            Assert.Contains("[permission] Allow access to Camera?", output);
+            Assert.Contains("== CookieGestureActivity (CookieGestureViewModel)", refused);
+            Assert.DoesNotContain("[Analytics]", refused);
+            Assert.Contains("[confirm] Scan: Accept the functional cookies to use the scan.", refused);
+            Assert.Contains("[Analytics] button_press {action=Close onboarding}", accepted);
+            Assert.Contains("[permission] Allow access to Camera?", accepted);
         }
 
         [Fact]
         public void LinksOpenTheirScreenAfterStartUp()
         {
-            Assert.Contains("== StoreLocatorActivity (StoreLocatorViewModel)", app.Run("", "quataza://storelocator"));
-            Assert.Contains("[Analytics] button_press {action=assistance from scan}", app.Run("", "quataza://assistance"));
+            Assert.Contains("== StoreLocatorActivity (StoreLocatorViewModel)", app.Run("tap cookie_accept_all\n", "quataza://storelocator"));
+            Assert.Contains("[Analytics] button_press {action=assistance from scan}", app.Run("tap cookie_accept_all\n", "quataza://assistance"));
         }
     }
 }

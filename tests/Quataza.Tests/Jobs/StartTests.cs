@@ -13,11 +13,11 @@ namespace Quataza.Tests.Jobs
         }
 
         [Fact]
-        public void FirstLaunchShowsOnboardingInThePhonesLanguage()
+        public void FirstLaunchAsksForCookieConsentThenShowsOnboardingInThePhonesLanguage()
         {
-            var output = app.Run("");
+            var output = app.Run("tap cookie_accept_all\n");
 
-            Assert.Contains("== OnboardingActivity (OnboardingViewModel)", output);
+            Assert.True(output.IndexOf("== CookieGestureActivity (CookieGestureViewModel)") < output.IndexOf("== OnboardingActivity (OnboardingViewModel)"));
             Assert.Contains("UpdateBaseContextLocale fr-fr", output);
         }
 
