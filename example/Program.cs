@@ -3,6 +3,7 @@
 // model, bound texts and lists) and each dialog, and takes typed lines as a user's touches:
 //   tap <view id> [n]    the n-th view with that id (from 0), or the n-th item of the list with that id
 //   type <view id> <text>, action <view id> (the keyboard's action key), back, screen, quit
+//   link <web view id> <url>   a link followed in the web page
 // A line typed while a dialog is open answers it. QUATAZA_IDLE_MS is how long the app must be quiet before the next line.
 using System;
 using System.Collections.Concurrent;
@@ -16,6 +17,7 @@ using Android.App;
 using Android.OS;
 using Android.Views;
 using Android.Views.InputMethods;
+using Android.Webkit;
 using Android.Widget;
 using MvvmCross.Platforms.Android.Views;
 
@@ -113,6 +115,9 @@ string Act(string[] words)
         case "action" when words.Length > 1 && Find(words[1]).FirstOrDefault() is TextView field:
             field.OnEditorAction(ImeAction.Done);
             return null;
+        case "link" when words.Length > 2 && Find(words[1]).FirstOrDefault() is WebView web:
+            web.FollowLink(words[2]);
+            return null;
         default:
             return $"not understood: {string.Join(' ', words)}";
     }
@@ -172,6 +177,8 @@ void Print(View view, string indent, StringBuilder text)
     var id = view.Id != 0 ? IdName(view) : null;
     if (view is TextView label && (!string.IsNullOrEmpty(label.Text) || view is EditText))
         text.Append($"\n{indent}{id ?? view.GetType().Name}: {label.Text}");
+    if (view is WebView page)
+        text.Append($"\n{indent}{id ?? view.GetType().Name}: {page.Url}");
     if (view is ViewGroup group)
     {
         var list = IsList(group);

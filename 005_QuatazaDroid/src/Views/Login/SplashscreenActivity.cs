@@ -10,7 +10,7 @@ namespace Quataza.Droid.Views.Login
     /// Shown while the start-up flow of SplashscreenViewModel runs, before the language is chosen,
     /// so it is not a BaseActivity (whose context takes the chosen language).
     /// </summary>
-    [Activity(Label = "Quataza", Icon = "@mipmap/icon", Theme = "@style/MyTheme.Splashscreen", ScreenOrientation = ScreenOrientation.Portrait)]
+    [Activity(Label = "Quataza", Icon = "@mipmap/icon", Theme = "@style/MyTheme.Splashscreen", NoHistory = true, ScreenOrientation = ScreenOrientation.Portrait)]
     public class SplashscreenActivity : MvxActivity<SplashscreenViewModel>
     {
         protected override void OnCreate(Bundle bundle)
