@@ -29,5 +29,28 @@ namespace Quataza.Tests.Jobs
             Assert.Contains("== ChangeCountryActivity (ChangeCountryViewModel)", output);
             Assert.Contains("== ChangeLanguageActivity (ChangeLanguageViewModel)", output);
         }
+
+        [Fact]
+        public void SecondRunAfterSignInRestoresTheSessionFromCache()
+        {
+            var device = AppFixture.NewDevice();
+            app.Run("tap onboarding_close\ntap access_login\ntype loginEmail marie.dupont@example.com\ntype loginPassword Carrelage2024!\ntap login_button\n", device: device);
+
+            var output = app.Run("", device: device);
+
+            Assert.StartsWith("== MainPageActivity (MainPageViewModel)", output.Substring(output.IndexOf("== ")));
+            Assert.Contains("products_welcome: Hello Marie", output);
+        }
+
+        [Fact]
+        public void SecondRunAfterOnboardingWithoutSignInOpensTheAccessScreen()
+        {
+            var device = AppFixture.NewDevice();
+            app.Run("tap onboarding_close\n", device: device);
+
+            var output = app.Run("", device: device);
+
+            Assert.StartsWith("== AccessScreenActivity (AccessScreenViewModel)", output.Substring(output.IndexOf("== ")));
+        }
     }
 }

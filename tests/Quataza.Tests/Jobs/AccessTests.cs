@@ -1,0 +1,102 @@
+using Xunit;
+
+namespace Quataza.Tests.Jobs
+{
+    [Collection("App")]
+    public class AccessTests
+    {
+        private const string PastOnboarding = "tap onboarding_close\n";
+        private const string SignIn = "tap access_login\ntype loginEmail {0}\ntype loginPassword {1}\ntap login_button\n";
+
+        private readonly AppFixture app;
+
+        public AccessTests(AppFixture app)
+        {
+            this.app = app;
+        }
+
+        [Fact]
+        public void OnboardingShowsTheConfiguredSlidesAndClosingOpensTheAccessScreen()
+        {
+            var output = app.Run(PastOnboarding);
+
+            Assert.Contains("onboarding_title: Products", output);
+            Assert.Contains("onboarding_title: Assistance", output);
+            Assert.Contains("== AccessScreenActivity (AccessScreenViewModel)", output);
+        }
+
+        [Fact]
+        public void CreateAccountOpensTheRegisterPageAndClosesOnReturnToLogin()
+        {
+            var output = app.Run(PastOnboarding + "tap access_create\nlink webview " + app.ServerUrl + "/fr/fr/user/login#returnlogin\n");
+
+            Assert.Contains("== CreateAccountActivity (CreateAccountViewModel)", output);
+            Assert.Contains("webview: " + app.ServerUrl + "/fr/fr/user/register?wnav=app", output);
+            Assert.StartsWith("== AccessScreenActivity", output.Substring(output.LastIndexOf("== ")));
+        }
+
+        [Fact]
+        public void GuestGoesToTheMainPageWithConfiguredTabsCatalogueAndPushTokenAfterConsent()
+        {
+            var output = app.Run(PastOnboarding + "tap access_invited\ntap my_quataza_settings_button\ntap settings_cookies\n"
+                + "tap cookie_group_switch 2\ntap cookie_validate\nback\n");
+
+            Assert.Contains("== MainPageActivity (MainPageViewModel)", output);
+            Assert.Contains("TextView: Products\n  TextView: Scan\n  TextView: Assistance\n  TextView: My Quataza", output);
+            Assert.Contains("TextView: Carrelage", output);
+            Assert.Contains("TextView: Façade", output);
+            Assert.Contains("[Firebase] FCM token missing", output);
+            Assert.Contains("[Firebase] FCM token available", output);
+        }
+
+        [Fact]
+        public void SignInWithGoodCredentialsOpensTheMainPageWithTheProfile()
+        {
+            var output = app.Run(PastOnboarding + string.Format(SignIn, "marie.dupont@example.com", "Carrelage2024!"));
+
+            Assert.Contains("Set UserProperty Job Carreleur", output);
+            Assert.Contains("== MainPageActivity (MainPageViewModel)", output);
+            Assert.Contains("products_welcome: Hello Marie", output);
+            Assert.Contains("product_item_name: Colle Flex C2", output);
+        }
+
+        [Fact]
+        public void SignInMistakesShowTheirErrors()
+        {
+            var output = app.Run(PastOnboarding + string.Format(SignIn, "marie.dupont@example.com", "wrong") + "1\n"
+                + "type loginEmail\ntap login_button\n1\ntype loginEmail marie.dupont@example.com\ntype loginPassword\ntap login_button\n1\n");
+
+            Assert.Contains("[alert] Unable to log in. Please check your e-mail and password.", output);
+            Assert.Contains("[alert] Please enter a valid e-mail address.", output);
+            Assert.Contains("[alert] Please enter your password.", output);
+            Assert.DoesNotContain("MainPageActivity", output);
+        }
+
+        [Fact]
+        public void ResetPasswordShowsTheServersMessage()
+        {
+            var output = app.Run(PastOnboarding + "tap access_login\ntap login_reset_password\n"
+                + "type reset_password_email marie.dupont@example.com\ntap reset_password_button\n"
+                + "type reset_password_email nobody@example.com\ntap reset_password_button\n");
+
+            Assert.Contains("error_textview: Un e-mail pour choisir un nouveau mot de passe a été envoyé à marie.dupont@example.com.", output);
+            Assert.Contains("error_textview: Aucun compte n'utilise l'adresse nobody@example.com.", output);
+        }
+
+        [Fact]
+        public void FavouriteAddedAsGuestIsSentToTheAccountAfterSignIn()
+        {
+            const string favouriteInCatalogue = "tap help_activities_list 0\ntap category_children_list 0\ntap product_item_favorite 0\n";
+            var asGuest = app.Run(PastOnboarding + "tap access_invited\n" + favouriteInCatalogue + "1\n"
+                + "type loginEmail paul.martin@example.com\ntype loginPassword Bricolage69\ntap login_button\n");
+            // Another device signing in finds it on the server; taking it off again leaves the account as it was.
+            var elsewhere = app.Run(PastOnboarding + string.Format(SignIn, "paul.martin@example.com", "Bricolage69") + favouriteInCatalogue);
+
+            Assert.Contains("[confirm] Confirmation: Log in to keep your favorites on all your devices.", asGuest);
+            Assert.Contains("products_welcome: Hello Paul", asGuest);
+            Assert.Contains("product_item_name: Colle Flex C2", asGuest.Substring(asGuest.LastIndexOf("== MainPageActivity")));
+            Assert.Contains("favorites_list: 2 items", elsewhere);
+            Assert.Contains("product_item_name: Colle Flex C2", elsewhere.Substring(elsewhere.IndexOf("favorites_list")));
+        }
+    }
+}
