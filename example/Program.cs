@@ -4,6 +4,7 @@
 //   tap <view id> [n]    the n-th view with that id (from 0), or the n-th item of the list (or drop-down) with that id,
 //                        or the info window of the n-th pin of the map in it
 //   type <view id>[:n] <text> (into the n-th field with that id), action <view id> (the keyboard's action key), back, screen, quit
+//   link <web view id> <url>   a link followed in the web page
 // A line typed while a dialog is open answers it. QUATAZA_IDLE_MS is how long the app must be quiet before the next line.
 using System;
 using System.Collections.Concurrent;
@@ -21,6 +22,7 @@ using Android.Gms.Maps.Model;
 using Android.OS;
 using Android.Views;
 using Android.Views.InputMethods;
+using Android.Webkit;
 using Android.Widget;
 using MvvmCross.Platforms.Android.Views;
 
@@ -139,6 +141,9 @@ string Act(string[] words)
         case "action" when words.Length > 1 && Find(words[1]).FirstOrDefault() is TextView field:
             field.OnEditorAction(ImeAction.Done);
             return null;
+        case "link" when words.Length > 2 && Find(words[1]).FirstOrDefault() is WebView web:
+            web.FollowLink(words[2]);
+            return null;
         default:
             return $"not understood: {string.Join(' ', words)}";
     }
@@ -207,6 +212,8 @@ void Print(View view, string indent, StringBuilder text)
         var camera = map.Map.CameraPosition;
         text.Append(FormattableString.Invariant($"\n{indent}{id ?? "map"}: camera {camera.Target.Latitude:0.####},{camera.Target.Longitude:0.####} zoom {camera.Zoom:0.#}; pins: {string.Join(", ", map.Map.Markers.Select(m => m.Title ?? "(you)"))}"));
     }
+    if (view is WebView page)
+        text.Append($"\n{indent}{id ?? view.GetType().Name}: {page.Url}");
     if (view is ViewGroup group)
     {
         var list = IsList(group);
