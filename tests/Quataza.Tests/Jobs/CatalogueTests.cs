@@ -94,7 +94,7 @@ namespace Quataza.Tests.Jobs
                 + "tap product_item_favorite 0\n");
 
             Assert.Contains("product_favorite: @drawable/favourite", LastScreen(output, "ProductActivity"));
-            Assert.Contains("[Favorite][Logic][AddProductToFavorite] Add Favorite to account P1002", output);
+            Assert.Contains("[Favorite][Logic][AddProductToFavorite] Add Favorite to account 403207C0-4CB2-4D3F-8697-C956AEC3DAA5", output);
             var withFavourite = output.Substring(output.IndexOf("== MainPageActivity", output.LastIndexOf("== CategoryActivity")));
             AssertFlag(withFavourite.Substring(0, withFavourite.LastIndexOf("== MainPageActivity")), "Colle Rapide C2F", "favourite");
             var afterRemoval = LastScreen(output, "MainPageActivity");
