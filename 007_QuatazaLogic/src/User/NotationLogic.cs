@@ -87,6 +87,9 @@ namespace Quataza.Logic.User {
 		/// Add Access of Simple Product Page occurrence.
 		/// </summary>
 		public async Task AddProductSeenOccurrence() {
+			// A product page opened by a link can come before the home page has loaded the trigger.
+			if (this.notationTrigger == null)
+				await this.IsNotationProcessActive();
 			this.notationTrigger.ProductDetailViewCount++;
 			await BlobCache.LocalMachine.InsertObject<NotationTrigger>("NotationTrigger", this.notationTrigger);
 		}

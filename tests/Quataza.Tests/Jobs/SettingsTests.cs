@@ -62,6 +62,18 @@ namespace Quataza.Tests.Jobs
         {
             Assert.Contains("== StoreLocatorActivity (StoreLocatorViewModel)", app.Run("tap cookie_accept_all\n", "quataza://storelocator"));
             Assert.Contains("[Analytics] button_press {action=assistance from scan}", app.Run("tap cookie_accept_all\n", "quataza://assistance"));
+
+            var calculator = app.Run("tap cookie_accept_all\n", "quataza://product/C727E4F4-E7E7-4262-8B21-81388F399FF2/calculator");
+            Assert.Contains("== ProductActivity (ProductViewModel)\n  product_name: Colle Flex C2", calculator);
+            Assert.Contains("[Analytics] openScreen {screenName=Product calculator from scan}", calculator);
+
+            var faq = app.Run("tap cookie_accept_all\n", "quataza://faq/E95F42C4-C932-4A2C-A3F8-0F7CE0C08B14");
+            Assert.Contains("== HelpCategoryPageActivity (HelpCategoryPageViewModel)\n  help_category_name: Produits", faq);
+            Assert.Contains("Quelle colle choisir pour un plancher chauffant ?", faq);
+
+            var unknown = app.Run("tap cookie_accept_all\n1\n", "quataza://product/00000000-0000-4000-8000-000000000000/colors");
+            Assert.Contains("[alert] This product could not be found.", unknown);
+            Assert.True(unknown.LastIndexOf("== OnboardingActivity") > unknown.LastIndexOf("== ProductActivity"));
         }
     }
 }
