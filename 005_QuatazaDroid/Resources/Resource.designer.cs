@@ -35,17 +35,18 @@ namespace Quataza
             public const int checkbox_blue_checked = 0x7F040003;
             public const int checkbox_silver = 0x7F040004;
             public const int favourite = 0x7F040005;
-            public const int ic_icon_pdf = 0x7F040006;
-            public const int ic_nav_back = 0x7F040007;
-            public const int icon_big_assistance = 0x7F040008;
-            public const int icon_big_products = 0x7F040009;
-            public const int icon_big_profil = 0x7F04000A;
-            public const int icon_big_scanner = 0x7F04000B;
-            public const int placeholder = 0x7F04000C;
-            public const int profil_circle = 0x7F04000D;
-            public const int star_orange = 0x7F04000E;
-            public const int unfavourite = 0x7F04000F;
-            public const int ws_marker = 0x7F040010;
+            public const int ic_close = 0x7F040006;
+            public const int ic_icon_pdf = 0x7F040007;
+            public const int ic_nav_back = 0x7F040008;
+            public const int icon_big_assistance = 0x7F040009;
+            public const int icon_big_products = 0x7F04000A;
+            public const int icon_big_profil = 0x7F04000B;
+            public const int icon_big_scanner = 0x7F04000C;
+            public const int placeholder = 0x7F04000D;
+            public const int profil_circle = 0x7F04000E;
+            public const int star_orange = 0x7F04000F;
+            public const int unfavourite = 0x7F040010;
+            public const int ws_marker = 0x7F040011;
         }
 
         public partial class Font
@@ -241,26 +242,29 @@ namespace Quataza
             public const int store_search_place = 0x7F0600B5;
             public const int subcategory_products_list = 0x7F0600B6;
             public const int tabImage = 0x7F0600B7;
-            public const int tabs = 0x7F0600B8;
-            public const int things_content = 0x7F0600B9;
-            public const int toolbar = 0x7F0600BA;
-            public const int toolbar_title = 0x7F0600BB;
-            public const int top_image_view = 0x7F0600BC;
-            public const int tutorial_close = 0x7F0600BD;
-            public const int tutorial_next = 0x7F0600BE;
-            public const int tutorial_previous = 0x7F0600BF;
-            public const int tutorial_step_content = 0x7F0600C0;
-            public const int tutorial_step_indication = 0x7F0600C1;
-            public const int tutorial_step_title = 0x7F0600C2;
-            public const int use_cases_list = 0x7F0600C3;
-            public const int view_no_result = 0x7F0600C4;
-            public const int viewpager = 0x7F0600C5;
-            public const int webview = 0x7F0600C6;
-            public const int webview_progress = 0x7F0600C7;
-            public const int youtube_scrollview = 0x7F0600C8;
-            public const int zipcode_close = 0x7F0600C9;
-            public const int zipcode_input = 0x7F0600CA;
-            public const int zipcode_validate = 0x7F0600CB;
+            public const int tab_assistance = 0x7F0600B8;
+            public const int tab_my_quataza = 0x7F0600B9;
+            public const int tab_products = 0x7F0600BA;
+            public const int tabs = 0x7F0600BB;
+            public const int things_content = 0x7F0600BC;
+            public const int toolbar = 0x7F0600BD;
+            public const int toolbar_title = 0x7F0600BE;
+            public const int top_image_view = 0x7F0600BF;
+            public const int tutorial_close = 0x7F0600C0;
+            public const int tutorial_next = 0x7F0600C1;
+            public const int tutorial_previous = 0x7F0600C2;
+            public const int tutorial_step_content = 0x7F0600C3;
+            public const int tutorial_step_indication = 0x7F0600C4;
+            public const int tutorial_step_title = 0x7F0600C5;
+            public const int use_cases_list = 0x7F0600C6;
+            public const int view_no_result = 0x7F0600C7;
+            public const int viewpager = 0x7F0600C8;
+            public const int webview = 0x7F0600C9;
+            public const int webview_progress = 0x7F0600CA;
+            public const int youtube_scrollview = 0x7F0600CB;
+            public const int zipcode_close = 0x7F0600CC;
+            public const int zipcode_input = 0x7F0600CD;
+            public const int zipcode_validate = 0x7F0600CE;
         }
 
         public partial class Layout
