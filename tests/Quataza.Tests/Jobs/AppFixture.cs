@@ -23,10 +23,11 @@ namespace Quataza.Tests.Jobs
 
         /// <summary>
         /// Starts the app (with a link, on a phone set to a language), types the lines and returns all it printed.
-        /// The device's storage is the given folder, so a second run can find what the first one kept. Offline, the app
+        /// The device's storage is the given folder, so a second run can find what the first one kept; another server
+        /// may be given. Offline, the app
         /// runs in a network namespace of its own with no interface up.
         /// </summary>
-        public string Run(string lines, string link = null, string phoneLanguage = "fr_FR.UTF-8", string device = null, bool offline = false)
+        public string Run(string lines, string link = null, string phoneLanguage = "fr_FR.UTF-8", string device = null, bool offline = false, string serverUrl = null)
         {
             var start = new ProcessStartInfo(offline ? "unshare" : "dotnet", offline ? new[] { "-rn", "dotnet" } : new string[0])
             {
@@ -37,7 +38,7 @@ namespace Quataza.Tests.Jobs
             start.ArgumentList.Add(LauncherPath);
             if (link != null)
                 start.ArgumentList.Add(link);
-            start.Environment["QUATAZA_SERVER"] = ServerUrl;
+            start.Environment["QUATAZA_SERVER"] = serverUrl ?? ServerUrl;
             start.Environment["XDG_DATA_HOME"] = device ?? NewDevice();
             start.Environment["LANG"] = phoneLanguage;
             start.Environment["QUATAZA_IDLE_MS"] = "300";

@@ -1,3 +1,7 @@
+using System;
+using System.Linq;
+using System.Threading;
+using Quataza.Server;
 using Xunit;
 
 namespace Quataza.Tests.Jobs
@@ -40,6 +44,20 @@ namespace Quataza.Tests.Jobs
 
             Assert.StartsWith("== MainPageActivity (MainPageViewModel)", output.Substring(output.IndexOf("== ")));
             Assert.Contains("products_welcome: Hello Marie", output);
+        }
+
+        [Fact]
+        public void SecondRunWithAnExpiredSessionSignsOut()
+        {
+            using var server = QuatazaServer.Start("http://127.0.0.1:0", tokenLifetime: TimeSpan.FromSeconds(1));
+            var device = AppFixture.NewDevice();
+            app.Run("tap cookie_accept_all\ntap onboarding_close\ntap access_login\ntype loginEmail marie.dupont@example.com\ntype loginPassword Carrelage2024!\ntap login_button\n", device: device, serverUrl: server.Urls.First());
+            Thread.Sleep(1500);
+
+            var output = app.Run("", device: device, serverUrl: server.Urls.First());
+
+            Assert.DoesNotContain("Hello Marie", output);
+            Assert.Contains("== AccessScreenActivity (AccessScreenViewModel)", output);
         }
 
         [Fact]
