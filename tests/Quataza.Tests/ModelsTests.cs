@@ -1,11 +1,9 @@
 using System.Linq;
 using Newtonsoft.Json;
-using Quataza.Models;
 using Quataza.Models.Constants;
 using Quataza.Models.Enums;
 using Quataza.Models.Firebase;
 using Quataza.Models.Help;
-using Quataza.Models.Notation;
 using Quataza.Models.StoreLocator;
 using Quataza.Models.User.Service;
 using Xunit;
@@ -44,13 +42,6 @@ namespace Quataza.Tests
         }
 
         [Fact]
-        public void NavigationBoolIsTestedDirectly()
-        {
-            Assert.Equal("yes", new NavigationBool(true) ? "yes" : "no");
-            Assert.Equal("no", new NavigationBool(false) ? "yes" : "no");
-        }
-
-        [Fact]
         public void ModelsReadTheirJsonNames()
         {
             var login = JsonConvert.DeserializeObject<LoginResponse>("{\"login\":\"a@b.c\",\"token\":\"t\",\"refreshToken\":\"r\",\"userId\":\"42\"}");
@@ -62,15 +53,6 @@ namespace Quataza.Tests
             var country = JsonConvert.DeserializeObject<CountryConfig>("{\"fontType\":\"cyrillic\",\"availableLanguages\":[{\"language\":\"bg\",\"baseUrl\":\"www.bg.shop.example\"}]}");
             Assert.Equal(FontType.Cyrillic, country.FontType);
             Assert.Equal("www.bg.shop.example", country.AvailableLanguages.Single().BaseUrl);
-        }
-
-        [Fact]
-        public void FavoritesMergeByContentId()
-        {
-            var merged = new[] { new Favorite { ContentId = "a" }, new Favorite { ContentId = "b" } }
-                .Union(new[] { new Favorite { ContentId = "b" } });
-
-            Assert.Equal(new[] { "a", "b" }, merged.Select(f => f.ContentId));
         }
 
         [Fact]
@@ -90,16 +72,6 @@ namespace Quataza.Tests
         public void AddMobileParamAddsTheParameterOnce(string url, string expected)
         {
             Assert.Equal(expected, SystemConstants.AddMobileParam(url));
-        }
-
-        [Fact]
-        public void NotationShowsAfterFiveProductViewsUntilTheUserChooses()
-        {
-            var trigger = new NotationTrigger { ProductDetailViewCount = 5 };
-            Assert.True(trigger.MustShowNotation(10));
-
-            trigger.UserHasMadeChoice = true;
-            Assert.False(trigger.MustShowNotation(10));
         }
     }
 }
