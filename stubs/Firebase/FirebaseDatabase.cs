@@ -45,11 +45,7 @@ namespace Firebase.Database
 
         public Query OrderByChild(string path) => new Query(Database, Path, path);
 
-        public Query EqualTo(string value) => new Query(Database, Path, orderByChild, new JValue(value));
-
         public Query EqualTo(double value) => new Query(Database, Path, orderByChild, new JValue(value));
-
-        public Query EqualTo(bool value) => new Query(Database, Path, orderByChild, new JValue(value));
 
         public IValueEventListener AddValueEventListener(IValueEventListener listener)
         {

@@ -15,7 +15,7 @@ namespace Quataza.Tests.Jobs
         }
 
         [Fact]
-        public void ScanAsksConsentAndCameraThenShowsTheDevicesHistoryAndStopsAtTheLicence()
+        public void ScanAsksConsentAndCameraThenShowsTheTutorialAndTheDevicesHistory()
         {
             var output = app.Run("tap cookie_refuse_all\ntap onboarding_close\ntap access_guest\n"
                 + "tap scan_button\n1\ntap cookie_group_switch 2\ntap cookie_validate\n"
