@@ -46,12 +46,17 @@ namespace Quataza.Tests.Jobs
         }
 
         [Fact]
-        public void SearchShowsTheServersResultsAndRemembersTheOpenedProduct()
+        public void SearchShowsTheServersResultsOrNoResultsAndRemembersTheOpenedProduct()
         {
-            var output = app.Run(AsGuest + "tap search_overlay\ntype search_input Rapide\naction search_input\n"
+            var output = app.Run(AsGuest + "tap search_overlay\ntype search_input béton\naction search_input\ntype search_input Rapide\naction search_input\n"
                 + "tap search_results_list 1\nback\nback\ntap search_overlay\n");
 
-            Assert.Matches(@"search_results_list: 2 items\s+\[0\]\s+section_name: Colles à carrelage\s+\[1\]\s+product_item_name: Colle Rapide C2F", output);
+            var opened = output.Substring(output.IndexOf("== SearchActivity"));
+            Assert.DoesNotContain("No results", opened.Substring(0, opened.IndexOf("\n== ")));
+            Assert.Matches(@"search_input: béton\s+TextView: No results\s+TextView: Try other words\.", output);
+            var found = output.Substring(output.IndexOf("search_results_list: 2 items"));
+            Assert.Matches(@"^search_results_list: 2 items\s+\[0\]\s+section_name: Colles à carrelage\s+\[1\]\s+product_item_name: Colle Rapide C2F", found);
+            Assert.DoesNotContain("No results", found.Substring(0, found.IndexOf("\n== ")));
             Assert.Contains("product_name: Colle Rapide C2F", LastScreen(output, "ProductActivity"));
             Assert.Matches(@"last_search_list: 1 items\s+\[0\]\s+product_item_name: Colle Rapide C2F", LastScreen(output, "SearchActivity"));
         }
