@@ -26,14 +26,15 @@ namespace Quataza.Server
 
         /// <summary>
         /// Starts the server on url (127.0.0.1 only; port 0 picks a free one, then read app.Urls) over the data files in
-        /// dataDirectory (default: data/ beside the assembly). Dispose the app to stop it.
+        /// dataDirectory (default: data/ beside the assembly), keeping sessions and favourites in stateFile (default: in memory
+        /// only). Dispose the app to stop it.
         /// </summary>
-        public static WebApplication Start(string url = DefaultUrl, string dataDirectory = null, TimeSpan? tokenLifetime = null)
+        public static WebApplication Start(string url = DefaultUrl, string dataDirectory = null, TimeSpan? tokenLifetime = null, string stateFile = null)
         {
             if (new Uri(url).Host != "127.0.0.1")
                 throw new ArgumentException("The Quataza server binds to 127.0.0.1 only.", nameof(url));
 
-            var data = new ServerData(dataDirectory ?? Path.Combine(AppContext.BaseDirectory, "data"), tokenLifetime ?? TimeSpan.FromHours(1));
+            var data = new ServerData(dataDirectory ?? Path.Combine(AppContext.BaseDirectory, "data"), tokenLifetime ?? TimeSpan.FromHours(1), stateFile);
             var builder = WebApplication.CreateBuilder(new WebApplicationOptions { ContentRootPath = AppContext.BaseDirectory });
             builder.WebHost.UseUrls(url);
             builder.Logging.SetMinimumLevel(LogLevel.Warning);

@@ -1,4 +1,5 @@
-// Replacement for the Quataza web API's storage: the data files read once, and the sessions and favourites kept in memory.
+// Replacement for the Quataza web API's storage: the data files read once (never written), and the sessions and each
+// user's favourites kept in memory and, when a state file is given, written to it on each change and read back at start.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -40,10 +41,12 @@ namespace Quataza.Server
     internal class ServerData
     {
         private readonly string directory;
+        private readonly string stateFile;
 
-        public ServerData(string directory, TimeSpan tokenLifetime)
+        public ServerData(string directory, TimeSpan tokenLifetime, string stateFile = null)
         {
             this.directory = directory;
+            this.stateFile = stateFile;
             TokenLifetime = tokenLifetime;
             Users = Read("users.json").ToObject<List<ServerUser>>();
             Contacts = (JObject)Read("contacts.json");
@@ -57,6 +60,14 @@ namespace Quataza.Server
             CatalogueFolders = new JObject(((JObject)Read("catalogue.json")["v2"]).Properties()
                 .SelectMany(c => ((JObject)c.Value).Properties().Select(l => new JProperty($"{c.Name}/{l.Name}", l.Value))));
             Messages = (JObject)Read("messages.json");
+            if (stateFile != null && File.Exists(stateFile))
+            {
+                var state = JObject.Parse(File.ReadAllText(stateFile));
+                foreach (var session in state["sessions"].ToObject<List<Session>>())
+                    Sessions[session.Token] = session;
+                foreach (var user in Users.Where(u => state["favorites"][u.UserId] != null))
+                    user.Favorites = state["favorites"][user.UserId].ToObject<List<string>>();
+            }
         }
 
         public TimeSpan TokenLifetime { get; }
@@ -87,7 +98,24 @@ namespace Quataza.Server
         {
             var session = new Session { UserId = userId, Token = NewToken(), RefreshToken = NewToken(), Expires = DateTime.UtcNow + TokenLifetime };
             Sessions[session.Token] = session;
+            Save();
             return session;
+        }
+
+        /// <summary>
+        /// Writes the sessions and the users' favourites to the state file, if there is one.
+        /// </summary>
+        public void Save()
+        {
+            if (stateFile == null)
+                return;
+            lock (Sessions)
+            {
+                var favorites = Users.ToDictionary(u => u.UserId, u => { lock (u) return u.Favorites.ToList(); });
+                Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(stateFile)));
+                File.WriteAllText(stateFile + ".tmp", JsonConvert.SerializeObject(new { sessions = Sessions.Values, favorites }));
+                File.Move(stateFile + ".tmp", stateFile, true);
+            }
         }
 
         /// <summary>

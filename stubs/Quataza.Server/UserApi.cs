@@ -78,6 +78,7 @@ namespace Quataza.Server
                 return Forbidden();
             var session = data.Sessions[token];
             session.Expires = DateTime.UtcNow + data.TokenLifetime;
+            data.Save();
             return LoginAnswer(user, session);
         }
 
@@ -122,6 +123,7 @@ namespace Quataza.Server
                 if (add)
                     user.Favorites.Add(productId);
             }
+            data.Save();
             return Results.NoContent();
         }
     }

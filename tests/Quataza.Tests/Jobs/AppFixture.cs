@@ -9,7 +9,7 @@ using Xunit;
 namespace Quataza.Tests.Jobs
 {
     /// <summary>
-    /// The web API replacement on a free port of 127.0.0.1, for the whole run, and the host launcher run as a user
+    /// The web API replacement on a free port of 127.0.0.1 with a state file of its own, for the whole run, and the host launcher run as a user
     /// runs it: a new process whose typed lines are the user's touches and whose output is what the user sees.
     /// </summary>
     public class AppFixture : IDisposable
@@ -17,7 +17,7 @@ namespace Quataza.Tests.Jobs
         private static readonly string LauncherPath = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory,
             "..", "..", "..", "..", "..", "example", "bin", Path.GetFileName(Path.GetDirectoryName(AppContext.BaseDirectory.TrimEnd('/'))), "net10.0", "Quataza.Launcher.dll"));
 
-        private readonly WebApplication server = QuatazaServer.Start("http://127.0.0.1:0");
+        private readonly WebApplication server = QuatazaServer.Start("http://127.0.0.1:0", stateFile: Path.Combine(NewDevice(), "server-state.json"));
 
         public string ServerUrl => server.Urls.First();
 

@@ -1,6 +1,8 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using Quataza.Server;
 using Xunit;
 
@@ -35,15 +37,22 @@ namespace Quataza.Tests.Jobs
         }
 
         [Fact]
-        public void SecondRunAfterSignInRestoresTheSessionFromCache()
+        public async Task SecondRunAfterSignInRestoresTheSessionAndFavouritesThroughAServerRestart()
         {
             var device = AppFixture.NewDevice();
-            app.Run("tap cookie_accept_all\ntap onboarding_close\ntap access_login\ntype loginEmail marie.dupont@example.com\ntype loginPassword Carrelage2024!\ntap login_button\n", device: device);
+            var state = Path.Combine(AppFixture.NewDevice(), "server-state.json");
+            var server = QuatazaServer.Start("http://127.0.0.1:0", stateFile: state);
+            var url = server.Urls.First();
+            app.Run("tap cookie_accept_all\ntap onboarding_close\ntap access_login\ntype loginEmail paul.martin@example.com\ntype loginPassword Bricolage69\ntap login_button\n"
+                + "tap help_activities_list 0\ntap category_children_list 0\ntap product_item 1\ntap product_favorite\n", device: device, serverUrl: url);
+            await server.DisposeAsync();
 
-            var output = app.Run("", device: device);
+            using var restarted = QuatazaServer.Start(url, stateFile: state);
+            var output = app.Run("", device: device, serverUrl: url);
 
             Assert.StartsWith("== MainPageActivity (MainPageViewModel)", output.Substring(output.IndexOf("== ")));
-            Assert.Contains("products_welcome: Hello Marie", output);
+            Assert.Contains("products_welcome: Hello Paul", output);
+            Assert.Matches(@"favorites_list: 2 items\s+\[0\]\s+section_name: Colles à carrelage\s+\[1\]\s+product_item_name: Colle Rapide C2F", output);
         }
 
         [Fact]
