@@ -5,6 +5,7 @@
 //                        or the info window of the n-th pin of the map in it
 //   type <view id>[:n] <text> (into the n-th field with that id), action <view id> (the keyboard's action key), back, screen, quit
 //   link <web view id> <url>   a link followed in the web page
+//   swipe <pager id> left|right   a finger's swipe to the next (left) or previous (right) page
 // A line typed while a dialog is open answers it. QUATAZA_IDLE_MS is how long the app must be quiet before the next line.
 using System;
 using System.Collections.Concurrent;
@@ -24,6 +25,7 @@ using Android.Views;
 using Android.Views.InputMethods;
 using Android.Webkit;
 using Android.Widget;
+using AndroidX.ViewPager.Widget;
 using MvvmCross.Platforms.Android.Views;
 
 var idle = int.TryParse(Environment.GetEnvironmentVariable("QUATAZA_IDLE_MS"), out var ms) ? ms : 400;
@@ -141,6 +143,8 @@ string Act(string[] words)
         case "action" when words.Length > 1 && Find(words[1]).FirstOrDefault() is TextView field:
             field.OnEditorAction(ImeAction.Done);
             return null;
+        case "swipe" when words.Length > 2 && Find(words[1]).FirstOrDefault() is ViewPager pager && (words[2] == "left" || words[2] == "right"):
+            return pager.Swipe(words[2] == "left") ? null : $"{words[1]} does not swipe";
         case "link" when words.Length > 2 && Find(words[1]).FirstOrDefault() is WebView web:
             web.FollowLink(words[2]);
             return null;

@@ -18,10 +18,12 @@ namespace Quataza.Tests.Jobs
         [Fact]
         public void OnboardingShowsTheConfiguredSlidesAndClosingOpensTheAccessScreen()
         {
-            var output = app.Run(PastOnboarding);
+            var output = app.Run("tap cookie_accept_all\nswipe onboarding_view_pager left\nswipe onboarding_view_pager left\ntap onboarding_close\n");
 
             Assert.Contains("onboarding_title: Products", output);
             Assert.Contains("onboarding_title: Assistance", output);
+            Assert.Contains("onboarding_title: My Quataza", output);
+            Assert.Contains("[Analytics] openScreen {screenName=Onboarding_Screen03}", output);
             Assert.Contains("== AccessScreenActivity (AccessScreenViewModel)", output);
         }
 

@@ -1,6 +1,7 @@
 // Stand-in for the AndroidX binding's AndroidX.ViewPager.Widget: a pager that instantiates, through its adapter, the
 // current page and those within the off-screen limit on each side, tells the adapter which one is primary, and raises
-// PageSelected when the current page changes. Nothing is swiped; the page changes when CurrentItem is set.
+// PageSelected when the current page changes, when CurrentItem is set or when a swipe that the pager's touch handling takes
+// moves it by one page.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -81,6 +82,17 @@ namespace AndroidX.ViewPager.Widget
             Populate();
             if (changed)
                 PageSelected?.Invoke(this, new PageSelectedEventArgs(item));
+        }
+
+        public override bool OnTouchEvent(MotionEvent e) => true;
+
+        /// <summary>A finger's swipe: to the next page (leftwards) or the previous one, unless the pager refuses touches.</summary>
+        public bool Swipe(bool left)
+        {
+            if (!OnTouchEvent(null))
+                return false;
+            SetCurrentItem(current + (left ? 1 : -1), true);
+            return true;
         }
 
         void Populate()
