@@ -9,8 +9,9 @@ using Xunit;
 namespace Quataza.Tests.Jobs
 {
     /// <summary>
-    /// The web API replacement on a free port of 127.0.0.1 with a state file of its own, for the whole run, and the host launcher run as a user
-    /// runs it: a new process whose typed lines are the user's touches and whose output is what the user sees.
+    /// The web API replacement on a free port of 127.0.0.1 with a state file of its own, for the whole run, and the host
+    /// launcher run as a user runs it: a new process whose typed lines are the user's touches and whose output is what the
+    /// user sees.
     /// </summary>
     public class AppFixture : IDisposable
     {
