@@ -31,11 +31,12 @@ namespace Quataza.Droid.CustomBindings
         {
             if (Target != null)
             {
-                // Null becomes an empty string, so SetHtmlText never receives null and a cleared
-                // value empties the view.
+                // Null becomes an empty string and is set on the view directly, so SetHtmlText
+                // never receives null or empty input and a cleared value empties the view.
                 if (string.IsNullOrEmpty(value))
                 {
-                    value = string.Empty;
+                    Target.Text = string.Empty;
+                    return;
                 }
 
                 Target.SetHtmlText(value);
