@@ -193,8 +193,8 @@ namespace Quataza.Droid
         }
 
         /// <summary>
-        /// Errors during app initialisation are swallowed, so startup continues even if
-        /// App.Initialize throws.
+        /// Errors during app initialisation are logged and rethrown, so startup does not continue
+        /// if App.Initialize throws.
         /// </summary>
         protected override void InitializeApp(IMvxPluginManager pluginManager, IMvxApplication app)
         {
@@ -204,7 +204,8 @@ namespace Quataza.Droid
             }
             catch (Exception e)
             {
-
+                Console.WriteLine(e);
+                throw;
             }
         }
 
