@@ -225,7 +225,7 @@ namespace Quataza.Droid.Synchronization
             {
                 activityProductList = db.Children.ToEnumerable().Select(i => new ActivityProduct()
                 {
-                    Index = int.Parse(i.Child("index").Value?.ToString()),
+                    Index = i.Child("index").AsInteger(),
                     ProductId = i.Child("id").Value?.ToString(),
                 }).ToList();
             }
