@@ -53,6 +53,8 @@ namespace Firebase.Database
             return listener;
         }
 
+        public void AddListenerForSingleValueEvent(IValueEventListener listener) => AddValueEventListener(listener);
+
         /// <summary>
         /// The node's children ordered by the child value named by OrderByChild (missing, then booleans, numbers, strings)
         /// and, with EqualTo, only those whose value equals it.

@@ -47,7 +47,7 @@ namespace Quataza.Droid.Synchronization
                 var productNode = await this.BuildProductNode(productId);
                 database
                     .Child(productNode)
-                    .AddValueEventListener(new FirebaseValueEventListener(db =>
+                    .AddListenerForSingleValueEvent(new FirebaseValueEventListener(db =>
                         {
                             Product product = null;
                             try
@@ -65,8 +65,8 @@ namespace Quataza.Droid.Synchronization
                             }
                             catch (Exception ex)
                             {
-                                // Errors are only reported, and only if a diagnostics handler is
-                                // registered. The task is not completed from this branch.
+                                // Errors are reported only if a diagnostics handler is
+                                // registered. The task is then faulted with the exception.
                                 if (Mvx.IoCProvider.TryResolve<IDiagnosticsHandler>(out var diagnosticsHandler))
                                 {
                                     diagnosticsHandler.HandleError(ex, new Dictionary<string, string>
@@ -75,10 +75,12 @@ namespace Quataza.Droid.Synchronization
                                         { "snapshot", db?.Value?.ToString() }
                                     });
                                 }
+
+                                productTcs.TrySetException(ex);
                             }
                         }));
                 // Completes when the listener first fires. A read that fails with an exception
-                // never resolves this await.
+                // rethrows that exception here.
                 return await productTcs.Task;
             }
         }
@@ -92,7 +94,7 @@ namespace Quataza.Droid.Synchronization
                 var productRootNode = await this.GetRootProductNode();
                 database
                     .Child(productRootNode)
-                    .AddValueEventListener(new FirebaseValueEventListener(db =>
+                    .AddListenerForSingleValueEvent(new FirebaseValueEventListener(db =>
                         {
                             IEnumerable<ProductResume> products = null;
                             try
@@ -121,6 +123,8 @@ namespace Quataza.Droid.Synchronization
                                         { "snapshot", db?.Value?.ToString() }
                                     });
                                 }
+
+                                productTcs.TrySetException(ex);
                             }
                         }));
                 return await productTcs.Task;
@@ -136,7 +140,7 @@ namespace Quataza.Droid.Synchronization
                 var systemRootNode = await this.GetRootSystemsNode();
                 database
                     .Child(systemRootNode)
-                    .AddValueEventListener(new FirebaseValueEventListener(db =>
+                    .AddListenerForSingleValueEvent(new FirebaseValueEventListener(db =>
                         {
                             IEnumerable<ProductResume> systems = null;
                             try
@@ -163,6 +167,8 @@ namespace Quataza.Droid.Synchronization
                                         { "snapshot", db?.Value?.ToString() }
                                     });
                                 }
+
+                                systemsTcs.TrySetException(ex);
                             }
                         }));
                 return await systemsTcs.Task;
@@ -178,7 +184,7 @@ namespace Quataza.Droid.Synchronization
                 var systemNode = await this.BuildSystemNode(systemId);
                 database
                     .Child(systemNode)
-                    .AddValueEventListener(new FirebaseValueEventListener(db =>
+                    .AddListenerForSingleValueEvent(new FirebaseValueEventListener(db =>
                         {
                             Product system = null;
                             try
@@ -204,6 +210,8 @@ namespace Quataza.Droid.Synchronization
                                         { "snapshot", db?.Value?.ToString() }
                                     });
                                 }
+
+                                getSystemTcs.TrySetException(ex);
                             }
                         }));
                 return await getSystemTcs.Task;
@@ -221,7 +229,7 @@ namespace Quataza.Droid.Synchronization
                     .Child(activitiesNode)
                     .OrderByChild("level")
                     .EqualTo(level)
-                    .AddValueEventListener(
+                    .AddListenerForSingleValueEvent(
                         new FirebaseValueEventListener(db =>
                         {
                             List<Activity> activities = null;
@@ -251,6 +259,8 @@ namespace Quataza.Droid.Synchronization
                                         { "snapshot", db?.Value?.ToString() }
                                     });
                                 }
+
+                                getActivitiesTcs.TrySetException(ex);
                             }
                         }));
                 return await getActivitiesTcs.Task;
@@ -266,7 +276,7 @@ namespace Quataza.Droid.Synchronization
                 var activityNode = await this.BuildActivityNode(id);
                 database
                     .Child(activityNode)
-                    .AddValueEventListener(new FirebaseValueEventListener(db =>
+                    .AddListenerForSingleValueEvent(new FirebaseValueEventListener(db =>
                         {
                             Activity activity = null;
                             try
@@ -290,6 +300,8 @@ namespace Quataza.Droid.Synchronization
                                         { "snapshot", db?.Value?.ToString() }
                                     });
                                 }
+
+                                getActivityTcs.TrySetException(ex);
                             }
                         }));
                 return await getActivityTcs.Task;
