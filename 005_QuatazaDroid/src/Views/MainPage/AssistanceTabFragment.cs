@@ -41,13 +41,16 @@ namespace Quataza.Droid.Views.MainPage
         /// </summary>
         void TryCenterContacts()
         {
-            // With three or more contacts the padding is left as is, so an earlier padding stays
-            // after the list grows.
+            // With three or more contacts the padding is reset to zero.
             if(ViewModel.Contacts != null && ViewModel.Contacts.Count < 3)
             {
                 float sizeOnePx = Android.Util.TypedValue.ApplyDimension(Android.Util.ComplexUnitType.Dip, 140, Resources.DisplayMetrics);
                 int padding = (int)((3 - ViewModel.Contacts.Count) * sizeOnePx) / 2;
                 contactsList.SetPadding(padding, 0, 0, 0);
+            }
+            else if (ViewModel.Contacts != null)
+            {
+                contactsList.SetPadding(0, 0, 0, 0);
             }
         }
 
