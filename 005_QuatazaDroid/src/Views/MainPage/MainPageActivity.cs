@@ -38,6 +38,8 @@ namespace Quataza.Droid.Views.MainPage
         [BindView(Resource.Id.viewpager)]
         NonSwipeableViewPager viewPager;
 
+        int previousTabPosition;
+
         protected override int LayoutId => Resource.Layout.MainPageActivity;
 
         public void OnTabReselected(TabLayout.Tab tab)
@@ -56,7 +58,8 @@ namespace Quataza.Droid.Views.MainPage
             {   
                 // The scan tab do not contain any fragment
                 // So we display the previous fragment
-                viewPager.CurrentItem = 1;
+                int returnPosition = previousTabPosition;
+                viewPager.CurrentItem = returnPosition;
                 
                 // Change to the scan fragment and manage the camera permission
                 MainThread.InvokeOnMainThreadAsync(async () =>
@@ -72,7 +75,7 @@ namespace Quataza.Droid.Views.MainPage
 
                     // Then switch back to the fragment from where
                     // We just came from
-                    viewPager.CurrentItem = 0;
+                    viewPager.CurrentItem = returnPosition;
                 });
             }
 
@@ -80,6 +83,8 @@ namespace Quataza.Droid.Views.MainPage
 
         public void OnTabUnselected(TabLayout.Tab tab)
         {
+            if (tab.Text != "ScanTabFragment")
+                previousTabPosition = tab.Position;
         }
 
         public override void OnBackPressed()
