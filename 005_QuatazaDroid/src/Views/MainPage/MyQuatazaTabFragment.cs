@@ -32,8 +32,12 @@ namespace Quataza.Droid.Views.MainPage
         public override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
-            // Views are usually not bound yet in OnCreate, so these calls may be skipped by the
-            // null checks.
+        }
+
+        public override void OnViewCreated(View view, Bundle savedInstanceState)
+        {
+            base.OnViewCreated(view, savedInstanceState);
+            // Views are bound by the time the view has been created.
             allServicesRecyclerView?.SetLayoutManager(new PercentWidthLayoutManager(this.Context));
             newsRecyclerView?.SetLayoutManager(new PercentWidthLayoutManager(this.Context));
             loggedServicesRecyclerView?.SetLayoutManager(new PercentWidthLayoutManager(this.Context));
