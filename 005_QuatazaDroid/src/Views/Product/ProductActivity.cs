@@ -125,10 +125,13 @@ namespace Quataza.Droid.Views.Product
         protected override void OnStop()
         {
             base.OnStop();
-            
-            // The messenger subscription is made only in OnCreate, so after a stop and restart the
-            // scroll-to-bottom messages are no longer received.
+        }
+
+        protected override void OnDestroy()
+        {
+            // The messenger subscription is made only in OnCreate, so it is released at destroy.
             subscriptionScrollToBottom?.Dispose();
+            base.OnDestroy();
         }
 
         protected override void OnViewModelPropertyChanged(object sender, PropertyChangedEventArgs e)
