@@ -233,7 +233,10 @@ namespace Quataza.Logic.Help
 
             var formList = DynamicFormHandler.GetFormField(response.Results);
 
-            TryToFillEmptySelectDefault(formList);
+            if (formList != null)
+            {
+                TryToFillEmptySelectDefault(formList);
+            }
             return formList;
         }
         private void TryToFillEmptySelectDefault(List<WebFormField> formList)
