@@ -129,7 +129,7 @@ namespace Quataza.Logic.Help
                 // If none, call the server.
                 if (contacts == null || contacts.Count == 0)
                 {
-                    var httpClient = new HttpClient(new Diagnostic.HttpDiagnosticsHandler())
+                    using var httpClient = new HttpClient(new Diagnostic.HttpDiagnosticsHandler())
                     {
                         BaseAddress = new Uri(SystemConstants.QuatazaUrl),
                     };
@@ -216,7 +216,7 @@ namespace Quataza.Logic.Help
 
         public async Task<List<WebFormField>> GetContactForm(string contactId)
         {
-            var httpClient = new HttpClient(new Diagnostic.HttpDiagnosticsHandler())
+            using var httpClient = new HttpClient(new Diagnostic.HttpDiagnosticsHandler())
             {
                 BaseAddress = new Uri(SystemConstants.QuatazaUrl),
             };

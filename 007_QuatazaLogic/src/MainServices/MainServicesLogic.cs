@@ -30,9 +30,10 @@ namespace Quataza.Logic.MainServices
         {
             var status = MainServiceStatus.Ok;
 
-            // A new HttpClient and Refit proxy are built on every call; the api argument passed
-            // into the lambda is ignored in favour of restApi.
-            var httpClient = new HttpClient(new Diagnostic.HttpDiagnosticsHandler())
+            // A new HttpClient and Refit proxy are built on every call, and the client is disposed
+            // when the call ends; the api argument passed into the lambda is ignored in favour of
+            // restApi.
+            using var httpClient = new HttpClient(new Diagnostic.HttpDiagnosticsHandler())
             {
                 BaseAddress = new Uri(SystemConstants.QuatazaUrl),
             };
@@ -56,7 +57,7 @@ namespace Quataza.Logic.MainServices
         {
             var status = MainServiceStatus.Ok;
 
-            var httpClient = new HttpClient(new Diagnostic.HttpDiagnosticsHandler())
+            using var httpClient = new HttpClient(new Diagnostic.HttpDiagnosticsHandler())
             {
                 BaseAddress = new Uri(SystemConstants.QuatazaUrl),
             };

@@ -61,7 +61,7 @@ namespace Quataza.Logic.User
 
             // A new client is built for each call. The request goes through this proxy, not the
             // api instance MakeRequest supplies.
-            var proxy = new HttpClient(new HttpDiagnosticsHandler())
+            using var proxy = new HttpClient(new HttpDiagnosticsHandler())
             {
                 BaseAddress = new Uri(SystemConstants.QuatazaUrl)
             };
@@ -106,7 +106,7 @@ namespace Quataza.Logic.User
             // With no saved login, returns false without touching IsLoggedIn or the caches.
             if (loginInfos != null)
             {
-                var proxy = new HttpClient(new HttpDiagnosticsHandler())
+                using var proxy = new HttpClient(new HttpDiagnosticsHandler())
                 {
                     BaseAddress = new Uri(SystemConstants.QuatazaUrl)
                 };
@@ -281,7 +281,7 @@ namespace Quataza.Logic.User
 
                 if (userLoginInformations != null)
                 {
-                    var proxy = new HttpClient(new HttpDiagnosticsHandler())
+                    using var proxy = new HttpClient(new HttpDiagnosticsHandler())
                     {
                         BaseAddress = new Uri(SystemConstants.QuatazaUrl)
                     };

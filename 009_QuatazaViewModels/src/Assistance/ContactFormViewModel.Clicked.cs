@@ -135,7 +135,7 @@ namespace Quataza.ViewModels.Assistance
 
             IServiceLogic serviceLogic = Mvx.IoCProvider.Resolve<IServiceLogic>();
 
-            var client = new HttpClient(new HttpDiagnosticsHandler()) { BaseAddress = new Uri(SystemConstants.QuatazaUrl) };
+            using var client = new HttpClient(new HttpDiagnosticsHandler()) { BaseAddress = new Uri(SystemConstants.QuatazaUrl) };
             var api2 = RestService.For<IHelpService>(client, ServiceHelpers.RefitSettings);
 
             var response = await serviceLogic.MakeRequest<IHelpService, string>(api => api2.PostForm(contactId, toSend.ToString(), "YOUR_ASSISTANCE_CONSUMER_TOKEN"));

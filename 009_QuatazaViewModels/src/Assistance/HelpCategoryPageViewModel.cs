@@ -103,7 +103,7 @@ namespace Quataza.ViewModels.Assistance
 
             try
             {
-                var client = new HttpClient(new HttpDiagnosticsHandler()) { BaseAddress = new Uri(SystemConstants.QuatazaUrl) };
+                using var client = new HttpClient(new HttpDiagnosticsHandler()) { BaseAddress = new Uri(SystemConstants.QuatazaUrl) };
                 var api2 = RestService.For<IHelpService>(client, ServiceHelpers.RefitSettings);
 
                 var helpContent = await serviceLogic

@@ -290,7 +290,7 @@ namespace Quataza.ViewModels.Calculator
 			}
 			else
 			{
-				var httpClient = new HttpClient(new HttpDiagnosticsHandler())
+				using var httpClient = new HttpClient(new HttpDiagnosticsHandler())
 				{
 					BaseAddress = new Uri(SystemConstants.QuatazaUrl)
 				};
@@ -323,7 +323,7 @@ namespace Quataza.ViewModels.Calculator
 			}
 			else
 			{
-				var httpClient = new HttpClient(new HttpDiagnosticsHandler())
+				using var httpClient = new HttpClient(new HttpDiagnosticsHandler())
 				{
 					BaseAddress = new Uri(SystemConstants.QuatazaUrl)
 				};

@@ -154,7 +154,7 @@ namespace Quataza.ViewModels.Helpers
 				action = async () =>
 				{
 					var serviceLogic = Mvx.IoCProvider.Resolve<IServiceLogic>();
-					var httpClient = new HttpClient(new HttpDiagnosticsHandler()) { BaseAddress = new System.Uri(SystemConstants.QuatazaUrl) };
+					using var httpClient = new HttpClient(new HttpDiagnosticsHandler()) { BaseAddress = new System.Uri(SystemConstants.QuatazaUrl) };
 					IHelpService api2 = RestService.For<IHelpService>(httpClient, ServiceHelpers.RefitSettings);
 					var response = await serviceLogic.MakeRequest<IHelpService, HelpSummary>(api => api2.GetHelpSummary("59efdab7c5baa00f0a151354ec11cea6"));
 					if (response.IsSuccess && response.Results?.Categories != null)

@@ -130,7 +130,7 @@ namespace Quataza.ViewModels.MainPage
 
             // A new HttpClient is built for each call to Initialize, with the diagnostics handler
             // and the app's base URL.
-            var httpClient = new HttpClient(new HttpDiagnosticsHandler())
+            using var httpClient = new HttpClient(new HttpDiagnosticsHandler())
             {
                 BaseAddress = new Uri(SystemConstants.QuatazaUrl)
             };

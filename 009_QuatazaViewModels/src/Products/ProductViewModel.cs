@@ -648,7 +648,7 @@ namespace Quataza.ViewModels.Products
         private async Task InitUseCases()
         {
             // A new client is created for each call.
-            var httpClient = new HttpClient(new HttpDiagnosticsHandler())
+            using var httpClient = new HttpClient(new HttpDiagnosticsHandler())
             {
                 BaseAddress = new Uri(SystemConstants.QuatazaUrl)
             };

@@ -45,7 +45,7 @@ namespace Quataza.ViewModels.Search
 
             // A new HttpClient and Refit client are built for each search, against the base
             // address in SystemConstants.
-            var httpClient = new HttpClient(new HttpDiagnosticsHandler())
+            using var httpClient = new HttpClient(new HttpDiagnosticsHandler())
             {
                 BaseAddress = new Uri(SystemConstants.QuatazaUrl),
             };
