@@ -68,8 +68,8 @@ namespace Quataza.Logic.Products
         /// <returns>The initialization status.</returns>
         public async Task<WResponse<FavoriteStatus>> Initialize()
         {
-            // isBusy is only reset on the normal path, so if GetFavorites or the merge throws,
-            // every later call returns AlreadyInProgress.
+            // isBusy is reset in the finally block, so a throw in GetFavorites or the merge does
+            // not block later calls.
             if (isBusy)
             {
                 Debug.WriteLine("FavoriteLogic : Initialize is currently running, please wait");
@@ -77,51 +77,63 @@ namespace Quataza.Logic.Products
             }
 
             isBusy = true;
-
-            var favoriteResponse = await userLogic.GetFavorites();
-            if (favoriteResponse != null)
+            try
             {
-                if (favoriteResponse.Status == FavoriteStatus.Synchronized || favoriteResponse.Status == FavoriteStatus.SynchronizeNotRequired)
+                var favoriteResponse = await userLogic.GetFavorites();
+                if (favoriteResponse != null)
                 {
-                    if (favoriteResponse.Value?.FavoritesGuid != null)
+                    if (favoriteResponse.Status == FavoriteStatus.Synchronized || favoriteResponse.Status == FavoriteStatus.SynchronizeNotRequired)
                     {
-                        foreach (var favorite in favoriteResponse.Value?.FavoritesGuid)
+                        if (favoriteResponse.Value?.FavoritesGuid != null)
                         {
-                            if (favorite?.ContentId != null)
+                            foreach (var favorite in favoriteResponse.Value?.FavoritesGuid)
                             {
-                                favorites?.Add(favorite.ContentId);
+                                if (favorite?.ContentId != null)
+                                {
+                                    favorites?.Add(favorite.ContentId);
+                                }
                             }
                         }
+                        // initialized stays false when the account sync fails, so the next add or
+                        // remove runs Initialize again.
+                        initialized = true;
                     }
-                    // initialized stays false when the account sync fails, so the next add or
-                    // remove runs Initialize again.
-                    initialized = true;
                 }
-            }
 
 
-            // Device favourites for the current country are pushed to the account, skipping ones
-            // already there. The device list is left as it is afterwards.
-            var withoutAccountFavoriteList = await GetWithoutAccountFavoriteList();
-            if ((withoutAccountFavoriteList?.Count ?? 0) > 0)
-            {
-                if (favorites == null)
-                    favorites = new List<string>();
-                foreach (var f in withoutAccountFavoriteList)
+                // Device favourites for the current country are pushed to the account, skipping
+                // ones already there. Ids the account accepts or already holds are removed from the
+                // device list.
+                var withoutAccountFavoriteList = await GetWithoutAccountFavoriteList();
+                if ((withoutAccountFavoriteList?.Count ?? 0) > 0)
                 {
-                    if ((favorites?.Contains(f) ?? false))
-                        continue;
-                    Debug.WriteLine("[Favorite][Logic] Merge with Account favorite " + f);
-                    // If the user is no longer logged in, this call writes the id back into the
-                    // device cache and raises a login prompt instead.
-                    await AddProductToFavorite(f);
-                    favorites.Add(f);
+                    if (favorites == null)
+                        favorites = new List<string>();
+                    foreach (var f in withoutAccountFavoriteList.ToList())
+                    {
+                        if ((favorites?.Contains(f) ?? false))
+                        {
+                            await RemoveWithoutAccountFavorite(f);
+                            continue;
+                        }
+                        Debug.WriteLine("[Favorite][Logic] Merge with Account favorite " + f);
+                        // If the user is no longer logged in, this call writes the id back into the
+                        // device cache and raises a login prompt instead.
+                        var mergeResponse = await AddProductToFavorite(f);
+                        if (mergeResponse?.Status == FavoriteStatus.Success || mergeResponse?.Status == FavoriteStatus.AlreadyExists)
+                            await RemoveWithoutAccountFavorite(f);
+                        if (!favorites.Contains(f))
+                            favorites.Add(f);
+                    }
                 }
+
+
+                return new WResponse<FavoriteStatus>((favoriteResponse?.Status) ?? FavoriteStatus.Fail);
             }
-
-
-            isBusy = false;
-            return new WResponse<FavoriteStatus>((favoriteResponse?.Status) ?? FavoriteStatus.Fail);
+            finally
+            {
+                isBusy = false;
+            }
 
         }
 

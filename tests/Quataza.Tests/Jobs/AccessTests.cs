@@ -89,16 +89,21 @@ namespace Quataza.Tests.Jobs
         public void FavouriteAddedAsGuestIsSentToTheAccountAfterSignIn()
         {
             const string favouriteInCatalogue = "tap help_activities_list 0\ntap category_children_list 0\ntap product_item_favorite 0\n";
+            var device = AppFixture.NewDevice();
             var asGuest = app.Run(PastOnboarding + "tap access_guest\n" + favouriteInCatalogue + "1\n"
-                + "type loginEmail paul.martin@example.com\ntype loginPassword Bricolage69\ntap login_button\n");
+                + "type loginEmail paul.martin@example.com\ntype loginPassword Bricolage69\ntap login_button\n", device: device);
             // Another device signing in finds it on the server; taking it off again leaves the account as it was.
             var elsewhere = app.Run(PastOnboarding + string.Format(SignIn, "paul.martin@example.com", "Bricolage69") + favouriteInCatalogue);
+            // The first device, signed in again, sends it no more.
+            var again = app.Run("", device: device);
 
             Assert.Contains("[confirm] Confirmation: Log in to keep your favorites on all your devices.", asGuest);
             Assert.Contains("products_welcome: Hello Paul", asGuest);
             Assert.Contains("product_item_name: Colle Flex C2", asGuest.Substring(asGuest.LastIndexOf("== MainPageActivity")));
             Assert.Contains("favorites_list: 2 items", elsewhere);
             Assert.Contains("product_item_name: Colle Flex C2", elsewhere.Substring(elsewhere.IndexOf("favorites_list")));
+            Assert.Contains("products_welcome: Hello Paul", again);
+            Assert.DoesNotContain("Colle Flex C2", again.Substring(again.LastIndexOf("== MainPageActivity")));
         }
     }
 }
