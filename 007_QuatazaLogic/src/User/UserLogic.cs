@@ -118,11 +118,14 @@ namespace Quataza.Logic.User
                     UserId = loginInfos.UserId
                 };
 
-                var response = await serviceLogic.MakeRequest<IUserService, LoginResponse>(api => userService.Login(parameters, ApiKey));
+                // A request that does not reach the server keeps the saved login for the next try.
+                var unreachable = false;
+                var response = await serviceLogic.MakeRequest<IUserService, LoginResponse>(api => userService.Login(parameters, ApiKey),
+                    httpRequestExeptionAction: (exception, failed) => unreachable = true);
 
                 LoginResponse r = response?.Results;
-                // The returned UserId must match the cached one. A mismatch or a missing token
-                // signs the user out, and Logout clears the stored token.
+                // The returned UserId must match the cached one. A mismatch, a missing token or a
+                // refusal signs the user out, and Logout clears the stored token.
                 result = r != null && string.Equals(r.UserId?.ToLower(), loginInfos.UserId?.ToLower()) && !string.IsNullOrEmpty(r.Token);
 
                 if (response?.IsSuccess == false)
@@ -135,7 +138,7 @@ namespace Quataza.Logic.User
 
                 if (result)
                     await SaveLoginResponse(r);
-                else await Logout(true);
+                else if (!unreachable) await Logout(true);
             }
             return result;
         }

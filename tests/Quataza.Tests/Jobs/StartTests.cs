@@ -46,6 +46,8 @@ namespace Quataza.Tests.Jobs
             app.Run("tap cookie_accept_all\ntap onboarding_close\ntap access_login\ntype loginEmail paul.martin@example.com\ntype loginPassword Bricolage69\ntap login_button\n"
                 + "tap help_activities_list 0\ntap category_children_list 0\ntap product_item 1\ntap product_favorite\n", device: device, serverUrl: url);
             await server.DisposeAsync();
+            // A start without the server keeps the session.
+            app.Run("", device: device, serverUrl: url);
 
             using var restarted = QuatazaServer.Start(url, stateFile: state);
             var output = app.Run("", device: device, serverUrl: url);
