@@ -42,9 +42,9 @@ namespace Diagnostic
                 using (new DebugProcessTimer("Response time"))
                 {
                    
-                    // The caller's cancellation token is not forwarded, so cancelling from outside
-                    // does not stop the inner send.
-                    response = await base.SendAsync(request, default(CancellationToken));  
+                    // The caller's cancellation token is forwarded, so cancelling from outside
+                    // stops the inner send.
+                    response = await base.SendAsync(request, cancellationToken);  
 
                     if (response?.Content != null)
                     {
