@@ -49,11 +49,10 @@ namespace Quataza.Models.Synchronization
                     youtubeVideoId = Tutorial.StartsWith("https://youtu.be", StringComparison.InvariantCulture) ? Tutorial?.Split(new[] { ShortYoutubeVideoIdSeparator }, StringSplitOptions.RemoveEmptyEntries).LastOrDefault() : Tutorial?.Split(new[] { YoutubeVideoIdSeparator }, StringSplitOptions.RemoveEmptyEntries).LastOrDefault();
                 }
 
-                // Cuts at the last '&', so only the final query parameter is dropped when several
-                // follow.
+                // Cuts at the first '&', so every query parameter that follows is dropped.
                 if (youtubeVideoId.Contains('&'))
                 {
-                    youtubeVideoId = youtubeVideoId.Remove(youtubeVideoId.LastIndexOf('&'));
+                    youtubeVideoId = youtubeVideoId.Remove(youtubeVideoId.IndexOf('&'));
                 }
 
                 return youtubeVideoId;
