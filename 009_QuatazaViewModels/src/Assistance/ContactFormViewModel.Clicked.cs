@@ -169,7 +169,7 @@ namespace Quataza.ViewModels.Assistance
                     Items = prevItems;
                 });
             }
-            else
+            else if (response.IsSuccess)
             {
                 // SetResult throws if the completion source was already completed, so that failure
                 // is logged and the close still happens.
