@@ -50,14 +50,17 @@ namespace Quataza.ViewModels.Base
             this.loginSub = messenger.Subscribe<UserLoggedInMessage>((mess) =>
             {
                 RaisePropertyChanged(nameof(UserIsLoggedIn));
+                RaisePropertyChanged(nameof(UserIsNotLoggedIn));
             });
             this.logoutSub = messenger.Subscribe<UserLogoutMessage>((mess) =>
             {
                 RaisePropertyChanged(nameof(UserIsLoggedIn));
+                RaisePropertyChanged(nameof(UserIsNotLoggedIn));
             });
             this.expireSub = messenger.Subscribe<UserSessionExpiredMessage>((mess) =>
             {
                 RaisePropertyChanged(nameof(UserIsLoggedIn));
+                RaisePropertyChanged(nameof(UserIsNotLoggedIn));
             });
         }
 
