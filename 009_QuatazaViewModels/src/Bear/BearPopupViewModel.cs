@@ -25,8 +25,8 @@ namespace Quataza.ViewModels.Bear
             get
             {
                 // Placeholders {0} and {1} are filled with the Firebase country and language
-                // folders; the third slot is resolved by MultiresImage.
-                var multiresImage = new MultiresImage("https://firebasestorage.googleapis.com/v0/b/YOUR_FIREBASE_BUCKET/o/v2%2F{0}%2F{1}%2Fbear%2F{2}%2Fbear_popup_v2.png?alt=media", new string[] { SystemConstants.FirebaseCountryFolder, SystemConstants.FirebaseLanguageFolder });
+                // folders; {format} is resolved by MultiresImage.
+                var multiresImage = new MultiresImage("https://firebasestorage.googleapis.com/v0/b/YOUR_FIREBASE_BUCKET/o/v2%2F{0}%2F{1}%2Fbear%2F{format}%2Fbear_popup_v2.png?alt=media", new string[] { SystemConstants.FirebaseCountryFolder, SystemConstants.FirebaseLanguageFolder });
                 return multiresImage.Default;
             }
         }
