@@ -374,8 +374,7 @@ namespace Quataza.ViewModels.Calculator
 
 		/// <summary>
 		/// Tapping the selected packaging deselects it; tapping another clears all selections
-		/// first, so at most one is selected. Deselecting leaves CalculatorParams.Packaging at its
-		/// old key.
+		/// first, so at most one is selected. Deselecting clears CalculatorParams.Packaging.
 		/// </summary>
 		void PackageItemClickCommandExecute(PackagingViewModel selectedPackagingVM)
 		{
@@ -407,6 +406,7 @@ namespace Quataza.ViewModels.Calculator
 								  p.IsSelected = false;
 							  });
 				selectedPackaging = null;
+				CalculatorParams.Packaging = null;
 			}
 			if (cleanResultLabel)
 			{
