@@ -11,7 +11,7 @@ namespace Quataza.ViewModels.Calculator
 		/// <summary>
 		/// The normal background has zero alpha, so an unselected item shows the colour behind it.
 		/// </summary>
-		readonly Color backgroundNormalColor = Color.FromArgb(238, 237, 235, 0);
+		readonly Color backgroundNormalColor = Color.FromArgb(0, 238, 237, 235);
 		readonly Color textSelectedColor = Color.FromArgb(255, 255, 255);
 		readonly Color textNormalColor = Color.FromArgb(90, 76, 64);
 
