@@ -92,7 +92,7 @@ namespace Quataza.ViewModels.Helpers
 			
 			// Product links need a GUID anywhere in the text; a link containing "product" but no
 			// GUID falls through to the assistance, FAQ and store locator checks.
-			if (GUID != string.Empty && param.Contains("product"))
+			if (GUID != string.Empty && (param.Contains("product") || Regex.IsMatch(param, systemDeeplinkRegex)))
 			{
 				// The order of checks matters: every sub-route pattern also matches the general
 				// product pattern, so the general one must be tested last or calculator, colors

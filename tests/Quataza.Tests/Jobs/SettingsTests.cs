@@ -67,6 +67,9 @@ namespace Quataza.Tests.Jobs
             Assert.Contains("== ProductActivity (ProductViewModel)\n  product_name: Colle Flex C2", calculator);
             Assert.Contains("[Analytics] openScreen {screenName=Product calculator from scan}", calculator);
 
+            var system = app.Run("tap cookie_accept_all\n", "quataza://system/31A5D84D-A21C-4A7C-9873-AEB70CAFFCC2");
+            Assert.Contains("== ProductActivity (ProductViewModel)\n  product_name: Système sol chauffant carrelé", system);
+
             var faq = app.Run("tap cookie_accept_all\n", "quataza://faq/E95F42C4-C932-4A2C-A3F8-0F7CE0C08B14");
             Assert.Contains("== HelpCategoryPageActivity (HelpCategoryPageViewModel)\n  help_category_name: Produits", faq);
             Assert.Contains("Quelle colle choisir pour un plancher chauffant ?", faq);
