@@ -38,26 +38,6 @@ namespace Quataza.ViewModels.Login
             this.userLogic = userLogic;
             this.synchronizer = synchronizer;
             this.inAppBrowserHandler = inAppBrowserHandler;
-
-            Email = "tester.one@mail.example";
-            Password = "<TEST_PASSWORD>";
-            Email = "tester.two@mail.example";
-            Password = "<TEST_PASSWORD>";
-            Email = "tester.three@mail.example";
-            Password = "<TEST_PASSWORD>";
-            // The country code is lower-cased so the comparison ignores case. The sg and my
-            // branches replace the earlier Email and Password values.
-            if (SystemConstants.ApplicationCountry.ToLowerInvariant() == "sg")
-            {
-                Email = "tester.sg@mail.example";
-                Password = "<TEST_PASSWORD>";
-            }
-
-            if (SystemConstants.ApplicationCountry.ToLowerInvariant() == "my")
-            {
-                Email = "tester.my@mail.example";
-                Password = "<TEST_PASSWORD>";
-            }
         }
 
         string email = string.Empty;
