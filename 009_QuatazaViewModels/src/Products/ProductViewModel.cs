@@ -483,7 +483,7 @@ namespace Quataza.ViewModels.Products
 
         private async Task ExecuteDeeplinkAction()
         {
-            if (deeplinkAction == DeeplinkAction.AddToFavorite)
+            if (deeplinkAction == DeeplinkAction.AddToFavorite && Product?.Model != null)
             {
                 await AddToFavoriteCommand.ExecuteAsync();
             }

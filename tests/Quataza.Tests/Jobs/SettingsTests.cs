@@ -77,6 +77,7 @@ namespace Quataza.Tests.Jobs
             var unknown = app.Run("tap cookie_accept_all\n1\n", "quataza://product/00000000-0000-4000-8000-000000000000/colors");
             Assert.Contains("[alert] This product could not be found.", unknown);
             Assert.True(unknown.LastIndexOf("== OnboardingActivity") > unknown.LastIndexOf("== ProductActivity"));
+            Assert.Contains("[alert] This product could not be found.", app.Run("tap cookie_accept_all\n1\n", "quataza://product/00000000-0000-4000-8000-000000000000/addFavorite"));
         }
     }
 }
