@@ -71,9 +71,15 @@ namespace Quataza.ViewModels.Search
             LastSearchDisplayed = false;
             IsBusy = true;
             UserDialogs.Instance.ShowLoading();
-            await LoadProductsAndSectionProducts();
-            UserDialogs.Instance.HideLoading();
-            IsBusy = false;
+            try
+            {
+                await LoadProductsAndSectionProducts();
+            }
+            finally
+            {
+                UserDialogs.Instance.HideLoading();
+                IsBusy = false;
+            }
         }
 
         /// <summary>
@@ -142,14 +148,15 @@ namespace Quataza.ViewModels.Search
                 shellProducts = shellProducts ?? await GetProductResumesAsync();
                 shellSystems = shellSystems ?? await GetSystemsResumesAsync();
                 searchResult = new SearchProducts { SearchResults = new List<SearchResult>() };
+                var searchText = InputText ?? string.Empty;
                 if (shellProducts != null)
                 {
                     // Offline matching is a case-sensitive substring test on name or description.
                     // TotalProducts counts products plus systems, and ForEachItem fills
                     // SearchResults as the count enumerates the matches.
                     searchResult.TotalProducts = shellProducts
-                                .Where(sp => (!string.IsNullOrEmpty(sp?.Name) && sp.Name.Contains(InputText))
-                                            || (!string.IsNullOrEmpty(sp?.Description) && sp.Description.Contains(InputText)))
+                                .Where(sp => (!string.IsNullOrEmpty(sp?.Name) && sp.Name.Contains(searchText))
+                                            || (!string.IsNullOrEmpty(sp?.Description) && sp.Description.Contains(searchText)))
                                 .ForEachItem(sp => searchResult.SearchResults.Add(new SearchResult { ProductId = sp.Id, SearchResultType = SearchResultType.Product }))
                                 .Count();
                 }
@@ -157,8 +164,8 @@ namespace Quataza.ViewModels.Search
                 if (shellSystems != null)
                 {
                     searchResult.TotalProducts += shellSystems
-                                .Where(sp => (!string.IsNullOrEmpty(sp?.Name) && sp.Name.Contains(InputText))
-                                            || (!string.IsNullOrEmpty(sp?.Description) && sp.Description.Contains(InputText)))
+                                .Where(sp => (!string.IsNullOrEmpty(sp?.Name) && sp.Name.Contains(searchText))
+                                            || (!string.IsNullOrEmpty(sp?.Description) && sp.Description.Contains(searchText)))
                                 .ForEachItem(sp => searchResult.SearchResults.Add(new SearchResult { SystemId = sp.Id, SearchResultType = SearchResultType.System }))
                                 .Count();
                 }
