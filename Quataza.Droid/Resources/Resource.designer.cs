@@ -1,4 +1,4 @@
-// Generated from the resources under 005_QuatazaDroid/Resources: one field for each file or entry, numbered
+// Generated from the resources under Quataza.Droid/Resources: one field for each file or entry, numbered
 // as aapt2 numbers them (types in aapt2's order from 0x7F01, entries in name order).
 // The app's views outside the Quataza namespace (Views.*, Mvvmcross.*) reach the class through this alias.
 global using Resource = global::Quataza.Resource;
