@@ -21,7 +21,7 @@ namespace Quataza.Droid.Extensions
             {
                 // The FromHtml overload with flags exists from API 24; older versions use the
                 // single-argument form.
-                if ((int)Build.VERSION.SdkInt >= 24)
+                if (Build.VERSION.SdkInt >= BuildVersionCodes.N)
                     textView.TextFormatted = Html.FromHtml(html, FromHtmlOptions.ModeCompact);
                 else
                     textView.TextFormatted = Html.FromHtml(html);

@@ -34,7 +34,7 @@ namespace Quataza.Droid.Helpers
 
             // From API 24 a configuration context is returned; older versions update the resources
             // in place.
-            if ((int)Build.VERSION.SdkInt >= 24)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.N)
             {
                 // Set default locale
                 Locale.SetDefault(Locale.Category.Format, locale);

@@ -158,13 +158,13 @@ namespace Quataza.Droid.Views.Product
 
         private void HandleDeeplink()
         {
-            // Bottom sheet state 3 expands the sheet and 5 hides it; the dim background is shown
+            // StateExpanded opens the sheet and StateHidden hides it; the dim background is shown
             // by hand because no slide callback runs for a set state.
             if (ViewModel?.DeeplinkAction == DeeplinkAction.ProductCalculator)
             {
                 if (ViewModel?.HasCalculator ?? false)
                 {
-                    calculatorBottomSheetBehavior.State = 3;
+                    calculatorBottomSheetBehavior.State = BottomSheetBehavior.StateExpanded;
                     bottomSheetBackgrounCalculator.Alpha = 1;
                     ViewModel?.AnalyticsHandler?.LogOpenScreenEvents("Product calculator from scan");
                 }
@@ -177,7 +177,7 @@ namespace Quataza.Droid.Views.Product
             {
                 if (ViewModel?.HasColors ?? false)
                 {
-                    colorBottomSheetBehavior.State = 3;
+                    colorBottomSheetBehavior.State = BottomSheetBehavior.StateExpanded;
                     bottomSheetBackgrounColor.Alpha = 1;
                     ViewModel?.AnalyticsHandler?.LogOpenScreenEvents("Product colocard list from scan ");
                 }
@@ -319,8 +319,8 @@ namespace Quataza.Droid.Views.Product
         {
             var colorBottomSheet = FindViewById<View>(Resource.Id.bs_color_list);
             colorBottomSheetBehavior = BottomSheetBehavior.From(colorBottomSheet);
-            // Sheets start hidden (state 5) until opened by a click or a deep link.
-            colorBottomSheetBehavior.State = 5;
+            // Sheets start hidden until opened by a click or a deep link.
+            colorBottomSheetBehavior.State = BottomSheetBehavior.StateHidden;
             colorBottomSheetBehavior.SetBottomSheetCallback(new BottomSheetCallback(colorBottomSheetBehavior,bottomSheetBackgrounColor, null, null));
         }
 
@@ -328,7 +328,7 @@ namespace Quataza.Droid.Views.Product
         {
             var calcBsSheet = FindViewById<View>(Resource.Id.bs_calculator);
             calculatorBottomSheetBehavior = BottomSheetBehavior.From(calcBsSheet);
-            calculatorBottomSheetBehavior.State = 5;
+            calculatorBottomSheetBehavior.State = BottomSheetBehavior.StateHidden;
             subscriptionScrollToBottom = Mvx.IoCProvider.Resolve<IMvxMessenger>()
                 .Subscribe<ScrollToBottomMessage>((m) => {
                     // The flag is cleared before scrolling so that one message leads to only one
@@ -336,7 +336,7 @@ namespace Quataza.Droid.Views.Product
                     if(ViewModel?.CalculatorViewModel?.ShouldScrollToBottom == true)
                     {   
                         var imm = (Android.Views.InputMethods.InputMethodManager)GetSystemService(InputMethodService);
-                        imm.HideSoftInputFromWindow(areaField?.WindowToken, 0); 
+                        imm.HideSoftInputFromWindow(areaField?.WindowToken, Android.Views.InputMethods.HideSoftInputFlags.None); 
                         ViewModel.CalculatorViewModel.ShouldScrollToBottom = false;
                         NestedScrollView scrollview = FindViewById<NestedScrollView>(Resource.Id.nestedScrollView1);
                         // Posted so the scroll runs after the sheet content has been laid out.
@@ -349,34 +349,34 @@ namespace Quataza.Droid.Views.Product
         [OnClick(Quataza.Resource.Id.open_colors_button)]
         private void OnOpenColorsClick(object sender, EventArgs e)
         {
-            colorBottomSheetBehavior.State = 3;
+            colorBottomSheetBehavior.State = BottomSheetBehavior.StateExpanded;
             ViewModel?.AnalyticsHandler?.LogOpenScreenEvents("Product colocard list");
         }
 
         [OnClick(Quataza.Resource.Id.open_calculator_button)]
         private void OnOpenCalculatorClick(object sender, EventArgs e)
         {
-            calculatorBottomSheetBehavior.State = 3;
+            calculatorBottomSheetBehavior.State = BottomSheetBehavior.StateExpanded;
             ViewModel?.AnalyticsHandler?.LogOpenScreenEvents("Product calculator");
         }
 
         [OnClick(Resource.Id.layout_small_calculator)]
         private void OnOpenSmallCalculatorClick(object sender, EventArgs e)
         {
-            calculatorBottomSheetBehavior.State = 3;
+            calculatorBottomSheetBehavior.State = BottomSheetBehavior.StateExpanded;
             ViewModel?.AnalyticsHandler?.LogOpenScreenEvents("Product calculator");
         }
 
         [OnClick(Resource.Id.bottom_sheet_backgroud_calculator)]
         private void OnCalculatorDiscardClick(object sender, EventArgs e)
         {
-            calculatorBottomSheetBehavior.State = 5;
+            calculatorBottomSheetBehavior.State = BottomSheetBehavior.StateHidden;
         }
 
         [OnClick(Resource.Id.bottom_sheet_backgroud_color)]
         private void OnColorDiscardClick(object sender, EventArgs e)
         {
-            colorBottomSheetBehavior.State = 5;
+            colorBottomSheetBehavior.State = BottomSheetBehavior.StateHidden;
         }
         
         private void InitYoutubePlayer()
@@ -395,14 +395,14 @@ namespace Quataza.Droid.Views.Product
             {
                 // Back leaves the page only when both sheets are hidden; otherwise it hides them
                 // and the key is used up.
-                if (calculatorBottomSheetBehavior.State == 5 && colorBottomSheetBehavior.State == 5 )
+                if (calculatorBottomSheetBehavior.State == BottomSheetBehavior.StateHidden && colorBottomSheetBehavior.State == BottomSheetBehavior.StateHidden )
                 {
                     ViewModel?.CloseViewModelCommand.Execute();
                     return base.OnKeyDown(keyCode, e);
                 }
 
-                calculatorBottomSheetBehavior.State = 5;
-                colorBottomSheetBehavior.State = 5;
+                calculatorBottomSheetBehavior.State = BottomSheetBehavior.StateHidden;
+                colorBottomSheetBehavior.State = BottomSheetBehavior.StateHidden;
                 return false;
             }
 
