@@ -131,7 +131,7 @@ namespace Quataza.Droid
 
             // The subscription is kept in a field because the messenger holds subscribers weakly;
             // dropping the token would end the subscription.
-            subscription3 = Mvx.IoCProvider.Resolve<IMvxMessenger>().Subscribe<UserSessionExpiredMessage>(
+            sessionExpiredSubscription = Mvx.IoCProvider.Resolve<IMvxMessenger>().Subscribe<UserSessionExpiredMessage>(
                 OnUserSessionExpired);
         }
 
@@ -148,7 +148,7 @@ namespace Quataza.Droid
             return new CustomMvxPresenter(AndroidViewAssemblies);
         }
 
-        private IDisposable subscription3;
+        private IDisposable sessionExpiredSubscription;
 
         /// <summary>
         /// Offers a new login when the session expires, except on the splash or login screens where

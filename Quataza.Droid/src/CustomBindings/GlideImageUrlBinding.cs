@@ -34,12 +34,12 @@ namespace Quataza.Droid.CustomBindings
 		{
 			var view = (ImageView)Target;
 
-			var transform = value as string;
+			var url = value as string;
 			// Null, empty or non-string values are skipped, so the view keeps whatever image it
 			// already shows.
-			if (!string.IsNullOrEmpty(transform))
+			if (!string.IsNullOrEmpty(url))
 			{
-				MakeGlideLoad(view, TransformUrl(transform));
+				MakeGlideLoad(view, TransformUrl(url));
 			}
 		}
 

@@ -209,13 +209,13 @@ namespace Quataza.Droid.Synchronization
         /// </summary>
         public static List<string> AsStringList(this DataSnapshot db)
         {
-            var activitiesList = new List<string>();
+            var stringList = new List<string>();
             if (db.ChildrenCount > 0)
             {
-                activitiesList = db.Children.ToEnumerable().Select(i => i.Value?.ToString()).ToList();
+                stringList = db.Children.ToEnumerable().Select(i => i.Value?.ToString()).ToList();
             }
 
-            return activitiesList;
+            return stringList;
         }
 
         public static List<ActivityProduct> AsActivityProducts(this DataSnapshot db)
@@ -239,13 +239,13 @@ namespace Quataza.Droid.Synchronization
 
             if (db.ChildrenCount > 0)
             {
-                foreach (var documentsChild in db.Children.ToEnumerable())
+                foreach (var informationChild in db.Children.ToEnumerable())
                 {
                     productInformation.Add(new ProductInformation()
                     {
-                        Name = documentsChild.Child("name").Value?.ToString(),
-                        Content = documentsChild.Child("content").Value?.ToString(),
-                        Type = documentsChild.Child("type").Value?.ToString(),
+                        Name = informationChild.Child("name").Value?.ToString(),
+                        Content = informationChild.Child("content").Value?.ToString(),
+                        Type = informationChild.Child("type").Value?.ToString(),
                     });
                 }
             }

@@ -379,16 +379,16 @@ namespace Quataza.Droid.Synchronization
                         {
                             // Each group is sorted by its own Index. All products come before all
                             // systems in the result.
-                            foreach (var activtityProduct in activity.Products.OrderBy(p => p.Index))
+                            foreach (var activityProduct in activity.Products.OrderBy(p => p.Index))
                             {
-                                if (string.IsNullOrEmpty(activtityProduct.ProductId))
+                                if (string.IsNullOrEmpty(activityProduct.ProductId))
                                 {
                                     continue;
                                 }
 
                                 // Entries in the products list may also refer to systems, so both
                                 // kinds of node are looked up.
-                                var product = await this.GetProductOrSystem(activtityProduct.ProductId);
+                                var product = await this.GetProductOrSystem(activityProduct.ProductId);
                                 
                                 if (product != null)
                                 {

@@ -26,12 +26,12 @@ namespace Quataza.Droid.MVVMCross.Presenter
         {
             if (CurrentActivity is object)
             {
-                var attribute2 = (RemoveAncestorFromBackstackAttribute)Attribute.GetCustomAttribute(view, typeof(RemoveAncestorFromBackstackAttribute));
+                var removeAncestorAttribute = (RemoveAncestorFromBackstackAttribute)Attribute.GetCustomAttribute(view, typeof(RemoveAncestorFromBackstackAttribute));
                 var activity = (AppCompatActivity)CurrentActivity;
 
-                if (attribute2 is object)
+                if (removeAncestorAttribute is object)
                 {
-                    if (attribute2.ActivityType == activity.GetType())
+                    if (removeAncestorAttribute.ActivityType == activity.GetType())
                     {
                         // The new activity is shown before finishing the old one, so the task is
                         // never left without an activity.
@@ -40,8 +40,8 @@ namespace Quataza.Droid.MVVMCross.Presenter
 
                         return success;
                     }
-                    else if (attribute2.ActivitiesTypes != null && attribute2.ActivitiesTypes.Count() > 0
-                        && attribute2.ActivitiesTypes.ToList().Contains(activity.GetType()))
+                    else if (removeAncestorAttribute.ActivitiesTypes != null && removeAncestorAttribute.ActivitiesTypes.Count() > 0
+                        && removeAncestorAttribute.ActivitiesTypes.ToList().Contains(activity.GetType()))
                     {
                         var success = await base.ShowActivity(view, attribute, request);
                         activity.Finish();

@@ -21,9 +21,9 @@ namespace Quataza.Droid.Views.Customs
                 return Resource.Layout.view_contact_form_label;
             }
 
-            if (forItemObject is FormFieldViewModel fieldType)
+            if (forItemObject is FormFieldViewModel formField)
             {
-                switch (fieldType.Model.FielType)
+                switch (formField.Model.FielType)
                 {
                     case Models.Assistance.TextFieldFormField.TextFieldFormFieldType.textfield:
                         {

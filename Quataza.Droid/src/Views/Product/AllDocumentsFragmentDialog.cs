@@ -63,9 +63,7 @@ namespace Quataza.Droid.Views.Product
 
         View CreateLargeButton(bool isYellow, string label, string sub, int? layoutId = default(int?), bool oneLine = false)
         {
-            int resource = Resource.Layout.layout_large_button;
-
-            View linearLayout = LayoutInflater.Inflate(resource, null);
+            View linearLayout = LayoutInflater.Inflate(Resource.Layout.layout_large_button, null);
 
             TextView labelView = linearLayout.FindViewById<TextView>(Resource.Id.llb_label);
             TextView subView = linearLayout.FindViewById<TextView>(Resource.Id.llb_sub_label);

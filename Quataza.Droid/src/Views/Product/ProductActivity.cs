@@ -51,10 +51,10 @@ namespace Quataza.Droid.Views.Product
         private MvxRecyclerView colorsList;
         
         [BindView(Resource.Id.bottom_sheet_backgroud_color)]
-        private View bottomSheetBackgrounColor;
+        private View bottomSheetBackgroundColor;
 
         [BindView(Resource.Id.bottom_sheet_backgroud_calculator)]
-        private View bottomSheetBackgrounCalculator;
+        private View bottomSheetBackgroundCalculator;
 
         [BindView(Resource.Id.areaField)] 
         private TextView areaField;
@@ -104,7 +104,7 @@ namespace Quataza.Droid.Views.Product
             // behaviour exists, and it gets set again on later calls.
             if (calculatorBottomSheetBehavior != null)
             {
-                calculatorBottomSheetBehavior.SetBottomSheetCallback(new BottomSheetCallback(calculatorBottomSheetBehavior,bottomSheetBackgrounCalculator,areaField?.WindowToken,this));
+                calculatorBottomSheetBehavior.SetBottomSheetCallback(new BottomSheetCallback(calculatorBottomSheetBehavior,bottomSheetBackgroundCalculator,areaField?.WindowToken,this));
             }
             
             return view;
@@ -165,7 +165,7 @@ namespace Quataza.Droid.Views.Product
                 if (ViewModel?.HasCalculator ?? false)
                 {
                     calculatorBottomSheetBehavior.State = BottomSheetBehavior.StateExpanded;
-                    bottomSheetBackgrounCalculator.Alpha = 1;
+                    bottomSheetBackgroundCalculator.Alpha = 1;
                     ViewModel?.AnalyticsHandler?.LogOpenScreenEvents("Product calculator from scan");
                 }
                 else
@@ -178,7 +178,7 @@ namespace Quataza.Droid.Views.Product
                 if (ViewModel?.HasColors ?? false)
                 {
                     colorBottomSheetBehavior.State = BottomSheetBehavior.StateExpanded;
-                    bottomSheetBackgrounColor.Alpha = 1;
+                    bottomSheetBackgroundColor.Alpha = 1;
                     ViewModel?.AnalyticsHandler?.LogOpenScreenEvents("Product colocard list from scan ");
                 }
                 else
@@ -269,8 +269,7 @@ namespace Quataza.Droid.Views.Product
         /// </summary>
         private Android.Views.View CreateLargeButton(bool isYellow, string label, string sub, int? layoutId, bool oneLine = false)
         {   
-            var layout = Quataza.Resource.Layout.product_doc_button;
-            var button = this.LayoutInflater.Inflate(layout, null);
+            var button = this.LayoutInflater.Inflate(Quataza.Resource.Layout.product_doc_button, null);
             TextView buttonLabel = button.FindViewById<TextView>(Quataza.Resource.Id.doc_name);
             TextView buttonSub = button.FindViewById<TextView>(Quataza.Resource.Id.button_description);
             buttonLabel.Text = label;
@@ -298,11 +297,11 @@ namespace Quataza.Droid.Views.Product
             Console.WriteLine("[Youtube Init Failed] "+p1.ToString());
         }
 
-        public void OnInitializationSuccess(IYouTubePlayerProvider p0, IYouTubePlayer player, bool wasRestaured)
+        public void OnInitializationSuccess(IYouTubePlayerProvider p0, IYouTubePlayer player, bool wasRestored)
         {
             // A restored player keeps its cued video, so the video and listener are set only on a
             // first start.
-            if (!wasRestaured)
+            if (!wasRestored)
             {
                 if (ViewModel?.Product?.Model != null)
                 {
@@ -321,7 +320,7 @@ namespace Quataza.Droid.Views.Product
             colorBottomSheetBehavior = BottomSheetBehavior.From(colorBottomSheet);
             // Sheets start hidden until opened by a click or a deep link.
             colorBottomSheetBehavior.State = BottomSheetBehavior.StateHidden;
-            colorBottomSheetBehavior.SetBottomSheetCallback(new BottomSheetCallback(colorBottomSheetBehavior,bottomSheetBackgrounColor, null, null));
+            colorBottomSheetBehavior.SetBottomSheetCallback(new BottomSheetCallback(colorBottomSheetBehavior,bottomSheetBackgroundColor, null, null));
         }
 
         private void SetupCalculatorBottomSheet()

@@ -140,7 +140,7 @@ namespace Quataza.Droid.Views.StoreLocator
             {
                 // Only one user pin exists at a time.
                 userPin?.Remove();
-                AppUserPinToMap(ViewModel.UserPosition.Latitude, ViewModel.UserPosition.Longitude);
+                AddUserPinToMap(ViewModel.UserPosition.Latitude, ViewModel.UserPosition.Longitude);
             }
         }
 
@@ -155,7 +155,7 @@ namespace Quataza.Droid.Views.StoreLocator
             mapPins.Add(marker);
         }
 
-        void AppUserPinToMap(double latitude, double longitude)
+        void AddUserPinToMap(double latitude, double longitude)
         {
             var markerOptions = new MarkerOptions();
 
