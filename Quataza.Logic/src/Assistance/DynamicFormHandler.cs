@@ -186,7 +186,7 @@ namespace Quataza.Logic.Assistance
 			// any other value keeps it.
 			var forbiddenIDs = children.Where(j => ((j as JProperty)?.Name.Contains("__access") ?? false)
 			&& (j as JProperty)?.Value?.ToString() == "False")
-					.Select(j => (j as JProperty)?.Name?.ToString()?.Replace("__access", string.Empty)?.Replace("#", string.Empty));
+					.Select(j => (j as JProperty)?.Name?.Replace("__access", string.Empty)?.Replace("#", string.Empty));
 
 			var compositeElements = children.FirstOrDefault(j => ((j as JProperty)?.Name == CompositeElementsKey));
 
@@ -244,50 +244,50 @@ namespace Quataza.Logic.Assistance
 						.Select(c => (c as JProperty)?.Value?.ToString())
 						.FirstOrDefault();
 			WebFormFieldType fieldType = GetFieldType(secondLevelValue);
-			WebFormField waxwebField = null;
+			WebFormField webFormField = null;
 
 			switch (fieldType)
 			{
 				case WebFormFieldType.Label:
-					waxwebField = CreateLabelField(formField);
+					webFormField = CreateLabelField(formField);
 					break;
 
 				case WebFormFieldType.TextField:
-					waxwebField = CreateTextFieldField(formField);
+					webFormField = CreateTextFieldField(formField);
 					break;
 
 				case WebFormFieldType.Select:
-					waxwebField = CreateSelectField(formField);
+					webFormField = CreateSelectField(formField);
 					break;
 
 				case WebFormFieldType.Actions:
-					waxwebField = CreateActionsFormField(formField);
+					webFormField = CreateActionsFormField(formField);
 					break;
 
 				case WebFormFieldType.Captcha:
 					// Captcha fields carry no title, ID or parent; only their type is recorded.
-					waxwebField = new WebFormField { Type = WebFormFieldType.Captcha };
+					webFormField = new WebFormField { Type = WebFormFieldType.Captcha };
 					break;
 
 				case WebFormFieldType.Tel:
-					waxwebField = CreatePhoneField(formField);
+					webFormField = CreatePhoneField(formField);
 					break;
 
 				case WebFormFieldType.Email:
-					waxwebField = CreateEmailField(formField);
+					webFormField = CreateEmailField(formField);
 					break;
 
 				case WebFormFieldType.Contact:
-					waxwebField = CreateWebFormContact(formField);
+					webFormField = CreateWebFormContact(formField);
 					break;
 
 				case WebFormFieldType.TextArea:
-					waxwebField = CreateTextAreaField(formField);
+					webFormField = CreateTextAreaField(formField);
 					break;
 			}
-			Console.WriteLine("[WebForm] DynamicFormHandler field created : " + waxwebField);
+			Console.WriteLine("[WebForm] DynamicFormHandler field created : " + webFormField);
 
-			return waxwebField;
+			return webFormField;
 		}
 	}
 }

@@ -364,7 +364,7 @@ namespace Quataza.Logic.Products
             try
             {
                 await Akavache.BlobCache.LocalMachine.InsertObject(FavoriteLogic.WithoutAccountFavoriteCacheKey, countriesDictionary);
-                inMemoryKey = SystemConstants.ApplicationCountry.ToString();
+                inMemoryKey = SystemConstants.ApplicationCountry;
                 inMemoryList = guids.ToList();
             }
             catch (Exception e)

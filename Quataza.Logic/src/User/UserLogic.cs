@@ -42,7 +42,7 @@ namespace Quataza.Logic.User
         private readonly IServiceLogic serviceLogic;
         private readonly IMvxMessenger messenger;
 
-        private string tokenForLog;
+        private string userIdForLog;
 
         public bool IsLoggedIn { get; private set; }
 
@@ -303,7 +303,7 @@ namespace Quataza.Logic.User
 
                                 if (MvvmCross.Mvx.IoCProvider.TryResolve(out IDiagnosticsHandler diagnosticsHandler))
                                 {
-                                    var error = new Exception($"[GetUserProfile] ApiResponse:{apiResponse?.Results} | UserIDParameter:{userId} UserIdFromCache:{userLoginInformations.UserId} FromMemory:{tokenForLog} Config:{SystemConstants.ApplicationCountry}-{SystemConstants.ApplicationLanguage}");
+                                    var error = new Exception($"[GetUserProfile] ApiResponse:{apiResponse?.Results} | UserIDParameter:{userId} UserIdFromCache:{userLoginInformations.UserId} FromMemory:{userIdForLog} Config:{SystemConstants.ApplicationCountry}-{SystemConstants.ApplicationLanguage}");
                                     diagnosticsHandler.HandleError(error);
                                 }
                             }
@@ -355,7 +355,7 @@ namespace Quataza.Logic.User
         private async Task SaveLoginResponse(LoginResponse response)
         {
             // Holds only the UserId, for the 403 diagnostic in GetUserProfile.
-            tokenForLog = $"UserId:{response.UserId}";
+            userIdForLog = $"UserId:{response.UserId}";
 
             messenger.Publish(new UserLoggedInMessage(response, this));
 

@@ -54,13 +54,13 @@ namespace Quataza.Models.StoreLocator
         /// </summary>
         private double GetDistanceInMeter(double longitude, double latitude, double otherLongitude, double otherLatitude)
         {
-            var d1 = latitude * (Math.PI / 180.0);
-            var num1 = longitude * (Math.PI / 180.0);
-            var d2 = otherLatitude * (Math.PI / 180.0);
-            var num2 = otherLongitude * (Math.PI / 180.0) - num1;
-            var d3 = Math.Pow(Math.Sin((d2 - d1) / 2.0), 2.0) + Math.Cos(d1) * Math.Cos(d2) * Math.Pow(Math.Sin(num2 / 2.0), 2.0);
+            var latitudeRad = latitude * (Math.PI / 180.0);
+            var longitudeRad = longitude * (Math.PI / 180.0);
+            var otherLatitudeRad = otherLatitude * (Math.PI / 180.0);
+            var longitudeDelta = otherLongitude * (Math.PI / 180.0) - longitudeRad;
+            var haversine = Math.Pow(Math.Sin((otherLatitudeRad - latitudeRad) / 2.0), 2.0) + Math.Cos(latitudeRad) * Math.Cos(otherLatitudeRad) * Math.Pow(Math.Sin(longitudeDelta / 2.0), 2.0);
 
-            return 6376500.0 * (2.0 * Math.Atan2(Math.Sqrt(d3), Math.Sqrt(1.0 - d3)));
+            return 6376500.0 * (2.0 * Math.Atan2(Math.Sqrt(haversine), Math.Sqrt(1.0 - haversine)));
         }
     }
 }
