@@ -64,11 +64,11 @@ namespace Quataza.ViewModels.Assistance
                 applicationCountry = Models.Constants.SystemConstants.PhoneRegion;
             }
 
-            var postalCode = RegularExpressions.PostalCode(applicationCountry);
+            var postalCodePattern = RegularExpressions.PostalCode(applicationCountry);
 
             // An empty input or a country with no pattern is always invalid, so validation cannot
             // run.
-            IsZipcodeValid = !string.IsNullOrEmpty(Zipcode) && !string.IsNullOrEmpty(postalCode) && Regex.IsMatch(Zipcode, postalCode);
+            IsZipcodeValid = !string.IsNullOrEmpty(Zipcode) && !string.IsNullOrEmpty(postalCodePattern) && Regex.IsMatch(Zipcode, postalCodePattern);
             return IsZipcodeValid;
         }
 

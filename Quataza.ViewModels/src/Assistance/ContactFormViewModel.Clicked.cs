@@ -37,10 +37,10 @@ namespace Quataza.ViewModels.Assistance
 
             // Only items whose ShouldShowError is true contribute messages; every other item is
             // ignored by validation.
-            var settingItems = Items.Where(it => it.ShouldShowError);
+            var itemsWithError = Items.Where(it => it.ShouldShowError);
             var messages = new List<string>();
 
-            foreach (var item in settingItems)
+            foreach (var item in itemsWithError)
             {
                 var errorMessage = item.Model?.RequiredErrorMessage;
                 Console.WriteLine(errorMessage);
@@ -98,7 +98,7 @@ namespace Quataza.ViewModels.Assistance
 
             // Inputs that name a Parent are collected into one nested object per parent key and
             // added to the payload after all top-level fields.
-            var canAddGroups = new Dictionary<string, JObject>();
+            var parentGroups = new Dictionary<string, JObject>();
             var toSend = new JObject();
             foreach (var item in Items)
             {
@@ -110,25 +110,24 @@ namespace Quataza.ViewModels.Assistance
                         JObject parentObj = null;
                         // The first input of a parent creates its object; later inputs of the same
                         // parent reuse the stored one.
-                        if (!canAddGroups.ContainsKey(parent))
+                        if (!parentGroups.ContainsKey(parent))
                         {
                             parentObj = new JObject();
-                            canAddGroups.Add(parent, parentObj);
+                            parentGroups.Add(parent, parentObj);
                         }
-                        if (parentObj == null && canAddGroups.ContainsKey(parent))
-                            parentObj = canAddGroups[parent];
-                        ((JContainer)parentObj).Add(new JProperty(item.Model.ID, formInput.Input));
+                        if (parentObj == null && parentGroups.ContainsKey(parent))
+                            parentObj = parentGroups[parent];
+                        parentObj.Add(new JProperty(item.Model.ID, formInput.Input));
                     }
                     else
-                        ((JContainer)toSend).Add(new JProperty(item.Model.ID, formInput.Input));
+                        toSend.Add(new JProperty(item.Model.ID, formInput.Input));
 
                 }
             }
 
-            foreach (var group in canAddGroups)
+            foreach (var group in parentGroups)
             {
-                var g = new JProperty(group.Key, group.Value);                              
-                ((JContainer)toSend).Add(g);
+                toSend.Add(new JProperty(group.Key, group.Value));
             }
 
             Console.WriteLine(toSend.ToString());
@@ -136,9 +135,9 @@ namespace Quataza.ViewModels.Assistance
             IServiceLogic serviceLogic = Mvx.IoCProvider.Resolve<IServiceLogic>();
 
             using var client = new HttpClient(new HttpDiagnosticsHandler()) { BaseAddress = new Uri(SystemConstants.QuatazaUrl) };
-            var api2 = RestService.For<IHelpService>(client, ServiceHelpers.RefitSettings);
+            var helpApi = RestService.For<IHelpService>(client, ServiceHelpers.RefitSettings);
 
-            var response = await serviceLogic.MakeRequest<IHelpService, string>(api => api2.PostForm(contactId, toSend.ToString(), "YOUR_ASSISTANCE_CONSUMER_TOKEN"));
+            var response = await serviceLogic.MakeRequest<IHelpService, string>(api => helpApi.PostForm(contactId, toSend.ToString(), "YOUR_ASSISTANCE_CONSUMER_TOKEN"));
 
             // Field errors are read only when exactly two error messages come back; the second
             // holds JSON whose "description" property is itself a JSON object of messages.

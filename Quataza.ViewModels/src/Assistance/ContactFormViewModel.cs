@@ -113,11 +113,11 @@ namespace Quataza.ViewModels.Assistance
                 });
             }
 
-            if (f is SelectFormField tfs)
+            if (f is SelectFormField selectField)
             {
                 ret.Add(new FormSelectViewModel
                 {
-                    Model = tfs,
+                    Model = selectField,
                     Input = string.Empty,
                     Group = webFormContact
                 });

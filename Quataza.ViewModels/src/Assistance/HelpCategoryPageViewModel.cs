@@ -104,10 +104,10 @@ namespace Quataza.ViewModels.Assistance
             try
             {
                 using var client = new HttpClient(new HttpDiagnosticsHandler()) { BaseAddress = new Uri(SystemConstants.QuatazaUrl) };
-                var api2 = RestService.For<IHelpService>(client, ServiceHelpers.RefitSettings);
+                var helpApi = RestService.For<IHelpService>(client, ServiceHelpers.RefitSettings);
 
                 var helpContent = await serviceLogic
-                                       .MakeRequest<IHelpService, HelpItem>(api => api2.GetHelpItem(HelpCategory.Model.Id,
+                                       .MakeRequest<IHelpService, HelpItem>(api => helpApi.GetHelpItem(HelpCategory.Model.Id,
                                                                                                     "YOUR_ASSISTANCE_CONSUMER_TOKEN"));
 
                 HelpItem = helpContent.Results;

@@ -55,7 +55,7 @@ namespace Quataza.ViewModels.Base
         public MvxAsyncCommand CloseViewModelCommand => closeViewModelCommand ?? (closeViewModelCommand = new MvxAsyncCommand(CloseViewModelCommandExecute));
         public MvxCommand OpenLoginCommand => openLoginCommand ?? (openLoginCommand = new MvxCommand(OpenLoginCommandExecute));
         public MvxCommand GoToHomeCommand => goToHomeCommand ?? (goToHomeCommand = new MvxCommand(GoToHomeCommandExecute));
-        public MvxAsyncCommand OpenScanCommand => openScanCommand ?? (openScanCommand = new MvxAsyncCommand(OpenScanCommandCommandExecute));
+        public MvxAsyncCommand OpenScanCommand => openScanCommand ?? (openScanCommand = new MvxAsyncCommand(OpenScanCommandExecute));
         public IAnalyticsHandler AnalyticsHandler => lazyAnalyticsHandler.Value;
         public ITranslationProvider TranslationProvider => lazyTranslationProvider.Value;
 
@@ -167,7 +167,7 @@ namespace Quataza.ViewModels.Base
         /// <summary>
         /// The order is consent first, then camera permission, then the scanner.
         /// </summary>
-        private async Task OpenScanCommandCommandExecute()
+        private async Task OpenScanCommandExecute()
         {
             #region Cookie check
             // Only an explicit false blocks the scan; a null handler skips this check. After the

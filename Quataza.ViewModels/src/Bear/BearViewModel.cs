@@ -70,8 +70,8 @@ namespace Quataza.ViewModels.Bear
             lockBack = true;
             try
             {
-                var userHasSeenPopup = await userLogic.ShouldUserSeeScanTutorial();
-                if (userHasSeenPopup)
+                var shouldShowPopup = await userLogic.ShouldUserSeeScanTutorial();
+                if (shouldShowPopup)
                 {
                     // A short delay before navigating to the popup.
                     await Task.Delay(200);

@@ -298,11 +298,11 @@ namespace Quataza.ViewModels.Calculator
 				var calculatorApi = RestService.For<Interop.Calculator.ICalculatorService>(httpClient, ServiceHelpers.RefitSettings);
 				// The api argument of the lambda is unused; the call goes through the Refit client
 				// built above.
-				var request = await ServiceLogic.MakeRequest<Interop.Calculator.ICalculatorService, CalculatorConfiguration>(
+				var response = await ServiceLogic.MakeRequest<Interop.Calculator.ICalculatorService, CalculatorConfiguration>(
 					api => calculatorApi.GetCalculatorConfiguration(ProductId, "YOUR_CALCULATOR_API_KEY"));
-				if (request.IsSuccess)
+				if (response.IsSuccess)
 				{
-					CalculatorConfiguration = request.Results;
+					CalculatorConfiguration = response.Results;
 				}
 				else
 				{
@@ -329,7 +329,7 @@ namespace Quataza.ViewModels.Calculator
 				};
 
 				var calculatorApi = RestService.For<Interop.Calculator.ICalculatorService>(httpClient, ServiceHelpers.RefitSettings);
-				var request = await ServiceLogic.MakeRequest<Interop.Calculator.ICalculatorService, CalculatorResponseParams>(
+				var response = await ServiceLogic.MakeRequest<Interop.Calculator.ICalculatorService, CalculatorResponseParams>(
 					api => calculatorApi.GetCalculatorResult(ProductId, CalculatorParams, "YOUR_CALCULATOR_API_KEY"),
 					ServiceHelpers.ErrorMessageToCalculatorResponseError<CalculatorResponseParams>);
 
@@ -339,7 +339,7 @@ namespace Quataza.ViewModels.Calculator
 				// nothing.
 				var translation = TranslationProvider.GetString("calculator_error_required_field");
 				var tempErrorMessage = string.Empty;
-				foreach (var error in request.ErrorMessages)
+				foreach (var error in response.ErrorMessages)
 				{
 					if (error.Contains("area"))
 					{
@@ -366,7 +366,7 @@ namespace Quataza.ViewModels.Calculator
 				// attempt.
 				ErrorMessage = tempErrorMessage;
 
-				calculatorResponseParams = request.Results;
+				calculatorResponseParams = response.Results;
 			}
 			IsBusy = false;
 			return calculatorResponseParams;

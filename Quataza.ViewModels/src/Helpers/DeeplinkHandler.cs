@@ -155,17 +155,17 @@ namespace Quataza.ViewModels.Helpers
 				{
 					var serviceLogic = Mvx.IoCProvider.Resolve<IServiceLogic>();
 					using var httpClient = new HttpClient(new HttpDiagnosticsHandler()) { BaseAddress = new System.Uri(SystemConstants.QuatazaUrl) };
-					IHelpService api2 = RestService.For<IHelpService>(httpClient, ServiceHelpers.RefitSettings);
-					var response = await serviceLogic.MakeRequest<IHelpService, HelpSummary>(api => api2.GetHelpSummary("59efdab7c5baa00f0a151354ec11cea6"));
+					IHelpService helpApi = RestService.For<IHelpService>(httpClient, ServiceHelpers.RefitSettings);
+					var response = await serviceLogic.MakeRequest<IHelpService, HelpSummary>(api => helpApi.GetHelpSummary("59efdab7c5baa00f0a151354ec11cea6"));
 					if (response.IsSuccess && response.Results?.Categories != null)
 					{
 						List<HelpCategoryViewModel> categories = response.Results?.Categories?.ToViewModels<HelpCategory, HelpCategoryViewModel>();
 						if (categories != null)
 						{
-							var reponseCategory = categories.FirstOrDefault(x => string.Equals(x.Model?.Id, GUID));
-							if (reponseCategory != null)
+							var matchingCategory = categories.FirstOrDefault(x => string.Equals(x.Model?.Id, GUID));
+							if (matchingCategory != null)
 							{
-								await navigationService.Navigate<HelpCategoryPageViewModel, HelpCategoryViewModel>(reponseCategory);
+								await navigationService.Navigate<HelpCategoryPageViewModel, HelpCategoryViewModel>(matchingCategory);
 							}
 							Console.WriteLine($"[HELP|DEEPLINK] Set {categories?.Count} HelpCategories");
 						}

@@ -18,8 +18,8 @@ namespace Quataza.ViewModels.Helpers
 		/// </summary>
 		public static async Task<(bool, Location)> LoadUserPosition(bool askUserIfNeeded = false)
 		{
-			var cancellationToken = new System.Threading.CancellationTokenSource();
-			cancellationToken.CancelAfter(TimeBeforeAbortSearchLocation);
+			var cancellationTokenSource = new System.Threading.CancellationTokenSource();
+			cancellationTokenSource.CancelAfter(TimeBeforeAbortSearchLocation);
 
 			var result = (false, (Location) null);
 			try
@@ -29,7 +29,7 @@ namespace Quataza.ViewModels.Helpers
 				if (permission == PermissionStatus.Granted ||
 				    permission == PermissionStatus.Disabled)
 				{
-					var location = await Geolocation.GetLocationAsync(new GeolocationRequest(), cancellationToken.Token);
+					var location = await Geolocation.GetLocationAsync(new GeolocationRequest(), cancellationTokenSource.Token);
 					// Falls back to the last cached position when no current fix is returned.
 					if (location == null)
 					{

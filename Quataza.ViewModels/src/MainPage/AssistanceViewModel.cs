@@ -76,7 +76,7 @@ namespace Quataza.ViewModels.MainPage
                     {
                         // Navigates to the category page and passes the matched category view
                         // model as its parameter.
-                        await NavigationService.Navigate<HelpCategoryViewModel>(typeof(HelpCategoryPageViewModel), (HelpCategoryViewModel)categoryToOpen);
+                        await NavigationService.Navigate<HelpCategoryViewModel>(typeof(HelpCategoryPageViewModel), categoryToOpen);
                     }
                     DeeplinkHandler.PendingFAQDeeplinkInfo = null; // Remove FAQ Deeplink even if no Category found
                 }
@@ -113,12 +113,12 @@ namespace Quataza.ViewModels.MainPage
                         // For this country there is a single regional contact looked up by phone
                         // region and zipcode. It is wrapped in a list so Contacts has the same
                         // shape on every branch.
-                        var mdContact = await helpLogic.GetMiddleEastContact(SystemConstants.PhoneRegion, userLogic.UserProfile?.Zipcode);
+                        var middleEastContact = await helpLogic.GetMiddleEastContact(SystemConstants.PhoneRegion, userLogic.UserProfile?.Zipcode);
                         // An empty list, not null, is set when no regional contact is found.
                         Contacts = new List<Contact>();
-                        if (mdContact != null)
+                        if (middleEastContact != null)
                         {
-                            Contacts.Add(mdContact);
+                            Contacts.Add(middleEastContact);
                         }
                     }
                     else
@@ -135,11 +135,11 @@ namespace Quataza.ViewModels.MainPage
                 BaseAddress = new Uri(SystemConstants.QuatazaUrl)
             };
 
-            var api2 = Refit.RestService.For<IHelpService>(httpClient, ServiceHelpers.RefitSettings);
+            var helpApi = Refit.RestService.For<IHelpService>(httpClient, ServiceHelpers.RefitSettings);
 
             // The api argument given by MakeRequest is ignored. The request always goes through
-            // api2, which was built above.
-            Response<HelpSummary> helpCall = await serviceLogic.MakeRequest<IHelpService, HelpSummary>(api => api2.GetHelpSummary("YOUR_HELP_SUMMARY_KEY"));
+            // helpApi, which was built above.
+            Response<HelpSummary> helpCall = await serviceLogic.MakeRequest<IHelpService, HelpSummary>(api => helpApi.GetHelpSummary("YOUR_HELP_SUMMARY_KEY"));
 
             // If the call fails, or returns no categories, HelpCategories keeps its previous
             // value, which may be null.

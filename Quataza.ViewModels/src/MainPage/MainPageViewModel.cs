@@ -91,7 +91,7 @@ namespace Quataza.ViewModels.MainPage
 
             // Product sync starts without being awaited, so startup does not wait for it. Any
             // exception it throws is not observed here.
-            var dontWait = FakeLoad();
+            var dontWait = SynchronizeProducts();
 
             // Cached favorites are synchronized before the favorite deeplink is replayed, so the
             // replayed add-favorite action sees the current favorites.
@@ -130,7 +130,7 @@ namespace Quataza.ViewModels.MainPage
             }
         }
 
-        private async Task FakeLoad()
+        private async Task SynchronizeProducts()
         {
             await this.productSynchronizer.Synchronize();
         }

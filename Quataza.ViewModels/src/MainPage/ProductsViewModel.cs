@@ -193,17 +193,17 @@ namespace Quataza.ViewModels.MainPage
 
                 // Entries matching the message's product id are removed only when the message is
                 // not an add.
-                var productIdsToRemove = UserProductViewModels?.Where(w => w.Model?.Id == favoriteMessage.ProductId)?.ToList(); 
-                if (productIdsToRemove?.Count > 0 && !favoriteMessage.AddFavorite)
+                var productsToRemove = UserProductViewModels?.Where(w => w.Model?.Id == favoriteMessage.ProductId)?.ToList(); 
+                if (productsToRemove?.Count > 0 && !favoriteMessage.AddFavorite)
                 {
-                    foreach (var productId in productIdsToRemove)
+                    foreach (var productToRemove in productsToRemove)
                     {
-                        UserProductViewModels?.Remove(productId);
+                        UserProductViewModels?.Remove(productToRemove);
                     }
                 }
                 else if (favoriteMessage.AddFavorite)
                 {
-                    var userProduct = await ProductLogic?.GetUserProduct(favoriteMessage?.ProductId) as UserProduct;
+                    var userProduct = await ProductLogic?.GetUserProduct(favoriteMessage?.ProductId);
                     // Adds only when no entry has the same Id, so repeated messages do not
                     // duplicate.
                     if (userProduct != null && !UserProductViewModels.Any(product => product?.Model?.Id == userProduct?.Id))
@@ -217,8 +217,7 @@ namespace Quataza.ViewModels.MainPage
                 await MainThread.InvokeOnMainThreadAsync(async () =>
                 {
                     Console.WriteLine($"[Favorite] Products count {UserProductViewModels?.Count} / {UserSectionProductViewModels?.Count}");
-                    var products = await GetSectionProducts();
-                    UserSectionProductViewModels = products;
+                    UserSectionProductViewModels = await GetSectionProducts();
                 });
             }
         }

@@ -46,12 +46,10 @@ namespace Quataza.ViewModels.Products
                 productIds = productIds.Concat(solution).ToList();
             }
 
-            var navigationList = productIds;
-
             await NavigationService.Navigate<ActivityProductsViewModel, ActivityProductsParams>(
                 new ActivityProductsParams
                 {
-                    Activities = navigationList,
+                    Activities = productIds,
                     ParentActivityName = Model.Name,
                 }
             );

@@ -654,16 +654,16 @@ namespace Quataza.ViewModels.Products
             };
 
             var api = RestService.For<IUseCasesService>(httpClient, ServiceHelpers.RefitSettings);
-            var request = await serviceLogic.MakeRequest<IUseCasesService, List<UseCase>>(
+            var response = await serviceLogic.MakeRequest<IUseCasesService, List<UseCase>>(
                 service => api.GetUseCases("YOUR_USE_CASES_TOKEN"));
 
-            if (request.IsSuccess)
+            if (response.IsSuccess)
             {
                 // Keeps only the use cases whose Products list contains this page's id. For
                 // example, with id "P1", a use case listing ["P1","P7"] is kept and one with null
                 // Products is dropped. On a failed request UsesCases keeps its previous value, so
                 // HasUseCases stays false.
-                UsesCases = request.Results?.Where(w => w.Products?.Contains(productId) ?? false)?.ToList();
+                UsesCases = response.Results?.Where(w => w.Products?.Contains(productId) ?? false)?.ToList();
             }
         }
 

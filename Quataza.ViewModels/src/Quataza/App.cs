@@ -22,8 +22,8 @@ namespace Quataza
 {
     public class App : MvxApplication
     {
-        MvxSubscriptionToken subscription;
-        MvxSubscriptionToken subscription2;
+        MvxSubscriptionToken loginToAddAsFavoriteSubscription;
+        MvxSubscriptionToken userLogoutSubscription;
         /// <summary>
         /// Cache key for the number of favourite attempts made while signed out. It drives how
         /// often the login prompt is shown.
@@ -59,8 +59,8 @@ namespace Quataza
 
             // The tokens are kept in fields because the messenger may hold subscriptions weakly.
             // Without a live token, the handlers could stop firing.
-            subscription = Mvx.IoCProvider.Resolve<IMvxMessenger>().Subscribe<LoginToAddAsFavoriteMessage>(OnLoginToAddAsFavoriteReceived);
-            subscription2 = Mvx.IoCProvider.Resolve<IMvxMessenger>().Subscribe<UserLogoutMessage>(OnUserLogOutReceived);
+            loginToAddAsFavoriteSubscription = Mvx.IoCProvider.Resolve<IMvxMessenger>().Subscribe<LoginToAddAsFavoriteMessage>(OnLoginToAddAsFavoriteReceived);
+            userLogoutSubscription = Mvx.IoCProvider.Resolve<IMvxMessenger>().Subscribe<UserLogoutMessage>(OnUserLogOutReceived);
 
             //service diagnostics
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IDiagnosticsHandler, AppCenterHandler>();

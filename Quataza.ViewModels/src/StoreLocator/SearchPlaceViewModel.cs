@@ -31,7 +31,7 @@ namespace Quataza.ViewModels.StoreLocator
         private MvxAsyncCommand<PlaceInfo> selectedItemSearchChangedCommand;
         private MvxAsyncCommand cleanSearchInputCommand;
 
-        private PlaceInfo selectedPlaceId;
+        private PlaceInfo selectedPlaceInfo;
         private GeolocatedPlaceInfo geolocatedPlace { get; set; }
         private List<PlaceInfo> resultItems;
         /// <summary>
@@ -98,10 +98,10 @@ namespace Quataza.ViewModels.StoreLocator
                 SetProperty(ref resultItems, value);
             }
         }
-        public PlaceInfo SelectedPlaceInfo { get => selectedPlaceId; 
+        public PlaceInfo SelectedPlaceInfo { get => selectedPlaceInfo; 
             set
             {
-                SetProperty(ref selectedPlaceId, value);
+                SetProperty(ref selectedPlaceInfo, value);
             }
         }
 

@@ -73,7 +73,7 @@ namespace Quataza.ViewModels.StoreLocator
         /// </summary>
         public string DistanceLabel => geolocatedPlaceInfo?.RadiusAroundPlaceKm == 0 ? string.Empty : $"- {geolocatedPlaceInfo.RadiusAroundPlaceKm} km";
 
-        public string SearchPlaceLabel => ((PlaceInfo)geolocatedPlaceInfo).Description;
+        public string SearchPlaceLabel => geolocatedPlaceInfo.Description;
 
         public string ActivitiesActiveFilterLabel
         {
@@ -376,13 +376,13 @@ namespace Quataza.ViewModels.StoreLocator
 
         async Task AskUserLocationAndUpdateCamera(bool showDialog = true)
         {
-            var cancellationToken = new CancellationTokenSource();
+            var cancellationTokenSource = new CancellationTokenSource();
             // Gives up on a fresh fix after 2.5 s. The cancellation surfaces as an exception,
             // swallowed by the last catch, so the last known location is not tried in that case.
-            cancellationToken.CancelAfter(TimeBeforeAbortSearchLocation);
+            cancellationTokenSource.CancelAfter(TimeBeforeAbortSearchLocation);
             try
             {
-                var location = await Geolocation.GetLocationAsync(new GeolocationRequest(), cancellationToken.Token);
+                var location = await Geolocation.GetLocationAsync(new GeolocationRequest(), cancellationTokenSource.Token);
                 if (location == null)
                 {
                     location = await Geolocation.GetLastKnownLocationAsync();

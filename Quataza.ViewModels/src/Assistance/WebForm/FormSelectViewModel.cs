@@ -50,11 +50,11 @@ namespace Quataza.ViewModels.Assistance.WebForm {
         public List<string>? Options {
             get {
                 var list = Model?.Options?.Values.ToList();
-                var remoteConfigLanguage = TranslationProvider.GetString($"change_language_region_{Models.Constants.SystemConstants.ApplicationCountry.ToLowerInvariant()}");
+                var appCountryName = TranslationProvider.GetString($"change_language_region_{Models.Constants.SystemConstants.ApplicationCountry.ToLowerInvariant()}");
                 // If the translated region name for the app country is one of the options, it
                 // becomes the preselected value.
-                if(list?.Contains(remoteConfigLanguage) == true) {
-                    PreselectValue = remoteConfigLanguage;
+                if(list?.Contains(appCountryName) == true) {
+                    PreselectValue = appCountryName;
                 }
                 // On Android the first entry is the preselected value, or the default when there
                 // is none, so the list can hold that value twice.
