@@ -28,12 +28,6 @@ namespace Quataza.Droid.Views.MainPage
 
         protected override int LayoutId => Resource.Layout.MyQuatazaTabFragment;
 
-
-        public override void OnCreate(Bundle savedInstanceState)
-        {
-            base.OnCreate(savedInstanceState);
-        }
-
         public override void OnViewCreated(View view, Bundle savedInstanceState)
         {
             base.OnViewCreated(view, savedInstanceState);

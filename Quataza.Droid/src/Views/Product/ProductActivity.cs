@@ -122,11 +122,6 @@ namespace Quataza.Droid.Views.Product
             }
         }
 
-        protected override void OnStop()
-        {
-            base.OnStop();
-        }
-
         protected override void OnDestroy()
         {
             // The messenger subscription is made only in OnCreate, so it is released at destroy.
