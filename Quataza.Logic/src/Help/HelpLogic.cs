@@ -129,11 +129,6 @@ namespace Quataza.Logic.Help
                 // If none, call the server.
                 if (contacts == null || contacts.Count == 0)
                 {
-                    using var httpClient = new HttpClient(new Diagnostic.HttpDiagnosticsHandler())
-                    {
-                        BaseAddress = new Uri(SystemConstants.QuatazaUrl),
-                    };
-
                     var response = await this.serviceLogic.MakeRequest<IHelpService, List<Contact>>(
                         api => api.GetContacts("API_KEY_PLACEHOLDER"));
 
