@@ -81,7 +81,7 @@ namespace Quataza.ViewModels.Onboarding
                         {
                             Title = TranslationProvider?.GetString("onboarding_card2_up"),
                             Description = TranslationProvider?.GetString("onboarding_card2_down"),
-                            Page = OnboardingPage.FourthPicture
+                            Page = OnboardingPage.SecondPicture
                         })
                 },
                 {
@@ -99,7 +99,7 @@ namespace Quataza.ViewModels.Onboarding
                         {
                             Title = TranslationProvider?.GetString("onboarding_card4_up"),
                             Description = TranslationProvider?.GetString("onboarding_card4_down"),
-                            Page = OnboardingPage.SecondPicture
+                            Page = OnboardingPage.FourthPicture
                         })
                 }
             };

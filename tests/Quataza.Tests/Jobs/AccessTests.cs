@@ -21,7 +21,7 @@ namespace Quataza.Tests.Jobs
             var output = app.Run("tap cookie_accept_all\nswipe onboarding_view_pager left\nswipe onboarding_view_pager left\ntap onboarding_close\n");
 
             Assert.Contains("onboarding_title: Products", output);
-            Assert.Contains("onboarding_title: Assistance", output);
+            Assert.Matches(@"onboarding_title: Assistance\s+central_image_view: @drawable/icon_big_assistance", output);
             Assert.Contains("onboarding_title: My Quataza", output);
             Assert.Contains("[Analytics] openScreen {screenName=Onboarding_Screen03}", output);
             Assert.Contains("== AccessScreenActivity (AccessScreenViewModel)", output);
