@@ -68,8 +68,7 @@ namespace Quataza.ViewModels.StoreLocator
         public MvxAsyncCommand OpenFiltersCommand => openFilterCommand ?? (openFilterCommand = new MvxAsyncCommand(OpenFiltersCommandExecute));
 
         /// <summary>
-        /// Shows e.g. "- 10 km" only for a non-zero radius. A null place gives null, which is not
-        /// 0, so the interpolation would be reached with a null place.
+        /// Shows e.g. "- 10 km" only for a non-zero radius.
         /// </summary>
         public string DistanceLabel => geolocatedPlaceInfo?.RadiusAroundPlaceKm == 0 ? string.Empty : $"- {geolocatedPlaceInfo.RadiusAroundPlaceKm} km";
 
@@ -182,10 +181,9 @@ namespace Quataza.ViewModels.StoreLocator
 
         public async Task OnMapReady()
         {
-            // Starts on the last store, then moves to the user if a location is found. This throws
-            // if DisplayedStores is null or empty.
+            // Starts on the last store, if any, then moves to the user if a location is found.
             await InitializeTask.Task;
-            CameraPosition = DisplayedStores.LastOrDefault().Coordinates;
+            CameraPosition = DisplayedStores?.LastOrDefault()?.Coordinates ?? CameraPosition;
             // false suppresses the settings dialog on first display; only the explicit centre
             // command prompts the user.
             await AskUserLocationAndUpdateCamera(false);
@@ -217,9 +215,9 @@ namespace Quataza.ViewModels.StoreLocator
         {
             try
             {
-                // If navigation throws, the previous place is kept and the refresh below still
-                // runs.
-                geolocatedPlaceInfo = await this.NavigationService.Navigate<SearchPlaceViewModel, GeolocatedPlaceInfo, GeolocatedPlaceInfo>(geolocatedPlaceInfo);
+                // If navigation throws or the page closes without a place, the previous place is
+                // kept and the refresh below still runs.
+                geolocatedPlaceInfo = await this.NavigationService.Navigate<SearchPlaceViewModel, GeolocatedPlaceInfo, GeolocatedPlaceInfo>(geolocatedPlaceInfo) ?? geolocatedPlaceInfo;
             }
             catch (Exception ex)
             {
@@ -238,15 +236,15 @@ namespace Quataza.ViewModels.StoreLocator
         {
             try
             {
-                this.filters = await this.NavigationService.Navigate<FiltersViewModel, List<StoreFilterItemViewModel>, List<StoreFilterItemViewModel>>(filters);
+                this.filters = await this.NavigationService.Navigate<FiltersViewModel, List<StoreFilterItemViewModel>, List<StoreFilterItemViewModel>>(filters) ?? this.filters;
             }
             catch (Exception ex)
             {
                 Console.WriteLine($"OpenFiltersCommandExecute {ex}");
             }
 
-            // An empty or null result clears both labels and returns before ApplyFilter, so the
-            // displayed list keeps its previous filtering.
+            // A page closed without validating keeps the previous filters. An empty list clears
+            // both labels and returns before ApplyFilter.
             if (this.filters?.Count > 0)
             {
                 this.ActivitiesActiveFilterLabel = string.Empty;
@@ -348,13 +346,14 @@ namespace Quataza.ViewModels.StoreLocator
                 return;
             }
 
-            // The camera moves to the searched place, but the CameraPosition notification is
-            // raised only on the radius path below.
+            // The camera moves to the searched place; CameraPosition is notified on both paths
+            // below.
             cameraPosition = geolocatedPlaceInfo.ToCoordinates();
 
             if (this.geolocatedPlaceInfo.RadiusAroundPlaceKm == 0)
             {
                 this.RaisePropertyChanged(() => this.DisplayedStores);
+                this.RaisePropertyChanged(() => this.CameraPosition);
                 return;
             }
 

@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace Quataza.Tests.Jobs
@@ -85,16 +86,25 @@ namespace Quataza.Tests.Jobs
             var output = app.Run(AsGuest
                 + "tap products_store_locator_button\n1\ntap store_search\ntype searchTextField Lyon\n"
                 + "tap search_place_results 0\ntap search_place_validate\ntap store_filters\ntap filters_list 1\ntap filters_validate\n"
-                + "tap map 0\ntap store_details_phone\ntap store_details_directions\ntap store_details_website\n");
+                + "tap store_filters\ntap filters_close\ntap map 0\ntap store_details_phone\ntap store_details_directions\ntap store_details_website\n");
 
             Assert.Contains("pins: Matériaux Bastille, Brico Confluence, Façades Pro Nantes", output);
             Assert.Contains("store_search_distance: - 5 km", output);
             Assert.Contains("map: camera 45.764,4.8357 zoom 12; pins: Brico Confluence", output);
-            Assert.Contains("store_activities_filter: Activities Carrelage", output);
+            Assert.Contains("store_activities_filter: Activities Carrelage", output.Substring(output.LastIndexOf("== ")));
             Assert.Contains("store_details_name: Brico Confluence", output);
             Assert.Contains("[dialer] +33 4 00 00 10 02", output);
             Assert.Contains("[map] 45.7431, 4.8186", output);
             Assert.Contains("[browser] https://confluence.example.com?wnav=app", output);
+        }
+
+        [Fact]
+        public void StoreLocatorWithoutStoresStillAsksForTheUsersPlace()
+        {
+            var output = app.Run(AsGuest + "tap products_store_locator_button\n" + string.Concat(Enumerable.Repeat("screen\n", 10)), serverUrl: "http://127.0.0.1:1");
+
+            Assert.Contains("[alert] The stores could not be loaded.", output);
+            Assert.Contains("[permission] Allow access to LocationWhenInUse?", output);
         }
     }
 }
