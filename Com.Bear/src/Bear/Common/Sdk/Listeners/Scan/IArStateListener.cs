@@ -8,6 +8,10 @@ namespace Com.Bear.Common.Sdk.Listeners.Scan
 	[Register ("com/bear/common/sdk/listeners/scan/IArStateListener", "", "Com.Bear.Common.Sdk.Listeners.Scan.IArStateListenerInvoker")]
 	public partial interface IArStateListener : IJavaObject {
 
+		/// <summary>
+		/// Gives both the previous and the new state, so a listener can react to specific transitions
+		/// without storing the old state itself.
+		/// </summary>
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.bear.common.sdk.listeners.scan']/interface[@name='IArStateListener']/method[@name='onArStateChanged' and count(parameter)=2 and parameter[1][@type='com.bear.common.sdk.listeners.scan.ArState'] and parameter[2][@type='com.bear.common.sdk.listeners.scan.ArState']]"
 		[Register ("onArStateChanged", "(Lcom/bear/common/sdk/listeners/scan/ArState;Lcom/bear/common/sdk/listeners/scan/ArState;)V", "GetOnArStateChanged_Lcom_bear_common_sdk_listeners_scan_ArState_Lcom_bear_common_sdk_listeners_scan_ArState_Handler:Com.Bear.Common.Sdk.Listeners.Scan.IArStateListenerInvoker, JalriNor.Binding.Android2")]
 		void OnArStateChanged (global::Com.Bear.Common.Sdk.Listeners.Scan.ArState oldState, global::Com.Bear.Common.Sdk.Listeners.Scan.ArState newState);

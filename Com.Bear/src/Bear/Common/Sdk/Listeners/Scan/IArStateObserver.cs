@@ -8,18 +8,33 @@ namespace Com.Bear.Common.Sdk.Listeners.Scan
 	[Register ("com/bear/common/sdk/listeners/scan/IArStateObserver", "", "Com.Bear.Common.Sdk.Listeners.Scan.IArStateObserverInvoker")]
 	public partial interface IArStateObserver : IJavaObject {
 
+		/// <summary>
+		/// A PublishSubject keeps no last value, so late subscribers get no initial AR state and should
+		/// read CurrentArState first.
+		/// </summary>
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.bear.common.sdk.listeners.scan']/interface[@name='IArStateObserver']/method[@name='getArStateObservingSubject' and count(parameter)=0]"
 		[Register ("getArStateObservingSubject", "()Lio/reactivex/subjects/PublishSubject;", "GetGetArStateObservingSubjectHandler:Com.Bear.Common.Sdk.Listeners.Scan.IArStateObserverInvoker, JalriNor.Binding.Android2")]
 		global::ReactiveX.Subjects.PublishSubject ArStateObservingSubject { get; }
 
+		/// <summary>
+		/// Current state at call time; combine with the subject to avoid missing the state that was set
+		/// before subscribing.
+		/// </summary>
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.bear.common.sdk.listeners.scan']/interface[@name='IArStateObserver']/method[@name='getCurrentArState' and count(parameter)=0]"
 		[Register ("getCurrentArState", "()Lcom/bear/common/sdk/listeners/scan/ArState;", "GetGetCurrentArStateHandler:Com.Bear.Common.Sdk.Listeners.Scan.IArStateObserverInvoker, JalriNor.Binding.Android2")]
 		global::Com.Bear.Common.Sdk.Listeners.Scan.ArState CurrentArState { get; }
 
+		/// <summary>
+		/// Returns whether the listener was added; keep the instance to pass to RemoveArStateListener
+		/// later.
+		/// </summary>
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.bear.common.sdk.listeners.scan']/interface[@name='IArStateObserver']/method[@name='addArStateListener' and count(parameter)=1 and parameter[1][@type='com.bear.common.sdk.listeners.scan.IArStateListener']]"
 		[Register ("addArStateListener", "(Lcom/bear/common/sdk/listeners/scan/IArStateListener;)Z", "GetAddArStateListener_Lcom_bear_common_sdk_listeners_scan_IArStateListener_Handler:Com.Bear.Common.Sdk.Listeners.Scan.IArStateObserverInvoker, JalriNor.Binding.Android2")]
 		bool AddArStateListener (global::Com.Bear.Common.Sdk.Listeners.Scan.IArStateListener listener);
 
+		/// <summary>
+		/// Removal matches the same listener instance that was added.
+		/// </summary>
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.bear.common.sdk.listeners.scan']/interface[@name='IArStateObserver']/method[@name='removeArStateListener' and count(parameter)=1 and parameter[1][@type='com.bear.common.sdk.listeners.scan.IArStateListener']]"
 		[Register ("removeArStateListener", "(Lcom/bear/common/sdk/listeners/scan/IArStateListener;)Z", "GetRemoveArStateListener_Lcom_bear_common_sdk_listeners_scan_IArStateListener_Handler:Com.Bear.Common.Sdk.Listeners.Scan.IArStateObserverInvoker, JalriNor.Binding.Android2")]
 		bool RemoveArStateListener (global::Com.Bear.Common.Sdk.Listeners.Scan.IArStateListener listener);
